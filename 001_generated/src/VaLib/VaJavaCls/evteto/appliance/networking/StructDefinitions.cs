@@ -1,0 +1,10 @@
+namespace evteto.appliance.networking {
+    public class StructDefinitions {
+
+        public StructDefinitions() {
+        }
+
+
+    }
+
+}

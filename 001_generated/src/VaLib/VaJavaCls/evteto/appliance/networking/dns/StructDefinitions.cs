@@ -1,0 +1,10 @@
+namespace evteto.appliance.networking.dns {
+    public class StructDefinitions {
+
+        public StructDefinitions() {
+        }
+
+
+    }
+
+}

@@ -1,0 +1,4 @@
+namespace evteto.appliance.recovery{
+    public class StructDefinitions {
+    }
+}

@@ -1,0 +1,4 @@
+namespace evteto.appliance.system{
+    public class StructDefinitions {
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+namespace evteto.appliance.system{
+
+
+
+public class TimeDefinitions {
+    // Identifier for the structure TimeTypes.SystemTimeStruct, Describes the
+// structure of the system time.
+    public static Lazy<StructType> systemTimeStruct = new Lazy<StructType>(delegate() {
+        Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
+        fieldInfo4.Add("seconds_since_epoch", new DoubleType());
+        fieldInfo4.Add("date", new StringType());
+        fieldInfo4.Add("time", new StringType());
+        fieldInfo4.Add("timezone", new StringType());
+        List<ConstraintValidator> validators4 = null;
+        return new StructType("com.evteto.appliance.system.time.system_time_struct",
+                fieldInfo4, typeof (TimeTypes.SystemTimeStruct), validators4);
+    }
+);
+
+    // Identifier for the get operation's input, which has no parameters.
+public static Lazy<StructType> get_Input = new Lazy<StructType>(delegate() {
+    Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
+    List<ConstraintValidator> validators4 = null;
+    return new StructType("operation-input",
+            fieldInfo4, typeof (StructValue), validators4);
+}
+);
+
+    // Identifier for the get operation's output, which is
+// TimeTypes.SystemTimeStruct.
+    public static Lazy<IType> get_Output = new Lazy<IType>(delegate() {
+        return new TypeReferenceImpl(new Lazy<IType>(() =>
+                systemTimeStruct.Value));
+    }
+);
+}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace evteto.vcenter.inventory {
+	public class StructDefinitions {
+
+		public StructDefinitions() {
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace evteto.appliance.access {
+    public class ConsolecliTypes {
+
+
+    }
+}

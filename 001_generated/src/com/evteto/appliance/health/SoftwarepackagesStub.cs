@@ -1,0 +1,40 @@
+namespace evteto.appliance.health {
+    using System;
+    using System.Collections.Generic;
+    using evteto.vapi.data;
+    using evteto.vapi.core;
+    using evteto.vapi.std;
+    using evteto.vapi.std.errors;
+    using evteto.vapi.bindings;
+    using evteto.vapi.bindings.type;
+    using evteto.vapi.bindings.error;
+    using evteto.vapi.bindings.stub;
+
+    public class SoftwarepackagesStub : Stub, Softwarepackages, IService {
+        private static readonly Func<IType> Error_2 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+        private static readonly Func<IType> Error_3 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+
+        public SoftwarepackagesStub(evteto.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : base(iApiProvider, new InterfaceIdentifier("com.evteto.appliance.health.softwarepackages"), config) {
+        }
+
+        public SoftwarepackagesTypes.HealthLevel Get()  {
+            return Get((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+        }
+
+        public SoftwarepackagesTypes.HealthLevel Get(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)  {
+            StructValueBuilder _argsBuilder = new StructValueBuilder(SoftwarepackagesDefinitions.get_Input.Value, converter);
+            SoftwarepackagesTypes.HealthLevel _result = null;
+            _result = InvokeMethod<SoftwarepackagesTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, SoftwarepackagesDefinitions.get_Input.Value, SoftwarepackagesDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_2) )}, _invocationConfig, _progress); 
+            return _result;
+        }
+
+        public System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync() {
+            return GetAsync((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+        }
+
+        public System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+            StructValueBuilder _argsBuilder = new StructValueBuilder(SoftwarepackagesDefinitions.get_Input.Value, converter);
+            return InvokeMethodAsync<SoftwarepackagesTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, SoftwarepackagesDefinitions.get_Input.Value, SoftwarepackagesDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_3) )}, _invocationConfig, _progress); 
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace evteto.appliance.health {
+    using System;
+    using System.Collections.Generic;
+    using evteto.vapi.data;
+    using evteto.vapi.core;
+    using evteto.vapi.std;
+    using evteto.vapi.std.errors;
+    using evteto.vapi.bindings;
+    using evteto.vapi.bindings.type;
+    using evteto.vapi.bindings.error;
+    using evteto.vapi.bindings.stub;
+
+    public class SwapDefinitions {
+        public static readonly Lazy<StructType> get_Input =
+            new Lazy<StructType>(() => {
+                Dictionary<String, IType> fields = new Dictionary<String, IType>();
+                List<ConstraintValidator> validators = null;
+                var structType = new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+                return structType;
+            });
+
+        public static readonly Lazy<IType> get_Output =
+            new Lazy<IType>(() => {
+                return new EnumType(typeof(SwapTypes.HealthLevel));
+            });
+    }
+}

@@ -1,0 +1,34 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using System.Collections.Generic;
+
+namespace evteto.vcenter.ovf {
+    public class ExportFlagDefinitions {
+
+        public static readonly System.Lazy<StructType> info =
+            new System.Lazy<StructType>(() => {
+            Dictionary<string, IType> fields = new Dictionary<string, IType> {
+                {"option",(IType) new StringType()},
+                {"description",new TypeReferenceImpl( new System.Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))},
+            };
+            return new StructType("com.evteto.vcenter.ovf.export_flag.info", fields, typeof(ExportFlagTypes.Info), null);
+        }
+            );
+
+        public static readonly System.Lazy<StructType> listInput =
+            new System.Lazy<StructType>(() => {
+            Dictionary<string, IType> fields = new Dictionary<string, IType> {
+            };
+            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), null);
+        }
+            );
+
+        public static readonly System.Lazy<IType> listOutput =
+            new System.Lazy<IType>(() => { 
+            return new ListType( new TypeReferenceImpl( new System.Lazy<IType>(() => info.Value)));
+        }
+            );
+
+    }
+}

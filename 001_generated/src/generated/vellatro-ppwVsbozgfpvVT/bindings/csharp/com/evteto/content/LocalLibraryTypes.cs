@@ -1,0 +1,4 @@
+namespace evteto.content {
+public class LocalLibraryTypes {
+}
+}

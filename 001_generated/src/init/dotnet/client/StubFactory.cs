@@ -1,0 +1,5 @@
+using evteto.vcenter.vm.hardware;
+using evteto.vapi.core;
+
+namespace evteto.vcenter.vm.hardware {
+}

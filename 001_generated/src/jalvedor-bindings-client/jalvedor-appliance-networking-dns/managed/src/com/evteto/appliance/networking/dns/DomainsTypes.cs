@@ -1,0 +1,8 @@
+namespace evteto.appliance.networking.dns
+{
+
+    public class DomainsTypes {
+        public DomainsTypes() {
+        }
+    }
+}

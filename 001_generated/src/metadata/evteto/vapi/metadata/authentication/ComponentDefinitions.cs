@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+using evteto.vapi.protocol;
+using evteto.vapi.lib;
+using evteto.vapi.core;
+namespace evteto.vapi.metadata.authentication
+{
+public class ComponentDefinitions {
+    public static Lazy<StructType> listInput = new Lazy<StructType>(() =>  {
+                Dictionary<string, IType> fields = new Dictionary<string, IType>();
+                List<ConstraintValidator> validators = null;
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
+            });
+    public static Lazy<IType> listOutput = new Lazy<IType>(() =>  {
+        return new ListType(new IdType("com.evteto.vapi.component"));
+    });
+    public static Lazy<StructType> get_Input = new Lazy<StructType>(() =>  {
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("component_id", new IdType("com.evteto.vapi.component"));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
+    });
+    public static Lazy<IType> get_Output = new Lazy<IType>(() =>  {
+        return new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.componentData.Value));
+    });
+    public static Lazy<StructType> fingerprintInput = new Lazy<StructType>(() =>  {
+                Dictionary<string, IType> fields = new Dictionary<string, IType>();
+                fields.Add("component_id", new IdType("com.evteto.vapi.component"));
+                List<ConstraintValidator> validators = null;
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
+            });
+    public static Lazy<IType> fingerprintOutput = new Lazy<IType>(() =>  {
+        return new StringType();
+    });
+}
+}

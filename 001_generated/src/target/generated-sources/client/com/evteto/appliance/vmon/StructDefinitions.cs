@@ -1,0 +1,7 @@
+using evteto.appliance.vmon;
+
+namespace evteto.appliance.vmon {
+public class StructDefinitions {
+}
+
+}

@@ -1,0 +1,6 @@
+namespace evteto.appliance.system {
+public class UptimeTypes {
+    public UptimeTypes() {
+    }
+}
+}

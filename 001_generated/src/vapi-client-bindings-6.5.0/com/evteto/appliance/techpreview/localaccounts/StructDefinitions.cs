@@ -1,0 +1,6 @@
+namespace evteto.appliance.techpreview.localaccounts {
+public class StructDefinitions {
+    public StructDefinitions() {
+    }
+}
+}

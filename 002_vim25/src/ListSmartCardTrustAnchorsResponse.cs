@@ -1,0 +1,28 @@
+namespace evteto.vim25 {
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ServiceModel.Description;
+    
+    /// <summary>
+    /// Access class to the top level services ActiveDirectoryAuthentication.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ListSmartCardTrustAnchorsResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ListSmartCardTrustAnchorsResponse {
+        /// <summary>
+        /// List the Smart Card Trust Anchors in PEM or binary DER format.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        public string[] returnval;
+        public ListSmartCardTrustAnchorsResponse() {
+        }
+        public ListSmartCardTrustAnchorsResponse(string[] returnval) {
+            this.returnval = returnval;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace evteto.vim25 {
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ServiceModel.Description;
+    
+    /// <summary>
+    /// Access class to the top level services HostStorageSystem.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="QueryUnresolvedVmfsVolumesResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class QueryUnresolvedVmfsVolumesResponse {
+        /// <summary>
+        /// List of unresolved Vmfs volumnes.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        public evteto.vim25.HostUnresolvedVmfsVolume[] returnval;
+        public QueryUnresolvedVmfsVolumesResponse() {
+        }
+        public QueryUnresolvedVmfsVolumesResponse(HostUnresolvedVmfsVolume[] returnval) {
+            this.returnval = returnval;
+        }
+    }
+}
