@@ -23,8 +23,11 @@ namespace evteto.vapi.bindings.type {
         public static System.Type Plain(System.Type target) =>
             target == null ? null : Nullable.GetUnderlyingType(target) ?? target;
 
-        public static T Expect<T>(DataValue value, string what) where T : DataValue =>
-            value as T ?? throw new ArgumentException("Expected " + what + ", got " + (value == null ? "nothing" : value.Type.ToString()));
+        /// <summary>The value as <typeparamref name="T"/>; a set optional value stands for its content, as on the wire.</summary>
+        public static T Expect<T>(DataValue value, string what) where T : DataValue {
+            if (value is OptionalValue optional && optional.Value != null) value = optional.Value;
+            return value as T ?? throw new ArgumentException("Expected " + what + ", got " + (value == null ? "nothing" : value.Type.ToString()));
+        }
 
         public static System.Type ElementOf(System.Type target) {
             target = Plain(target);

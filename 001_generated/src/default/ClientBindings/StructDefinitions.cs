@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.introspection;
+using evteto.vapi.std;
+using evteto.vapi.std.introspection;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.stub;
