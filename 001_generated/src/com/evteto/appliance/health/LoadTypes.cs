@@ -1,6 +1,6 @@
 namespace evteto.appliance.health {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
     using evteto.vapi.bindings.error;
@@ -49,7 +49,7 @@ namespace evteto.appliance.health {
             // Lookup the enumeration constant for a name
             public static HealthLevel ValueOf(String name) {
                 if (name == null) {
-                    throw new System.NullReferenceException();
+                    throw new global::System.NullReferenceException();
                 }
                 if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
                     return NAME_TO_VALUE_MAP[name];

@@ -1,6 +1,6 @@
 namespace evteto.appliance.health {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using evteto.vapi.data;
     using evteto.vapi.core;
     using evteto.vapi.std;
@@ -28,11 +28,11 @@ namespace evteto.appliance.health {
             return _result;
         }
 
-        public System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync() {
             return GetAsync((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
         }
 
-        public System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder = new StructValueBuilder(StorageDefinitions.get_Input.Value, converter);
             return InvokeMethodAsync<StorageTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, StorageDefinitions.get_Input.Value, StorageDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_3) )}, _invocationConfig, _progress); 
         }

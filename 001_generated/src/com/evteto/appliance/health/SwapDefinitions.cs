@@ -1,6 +1,6 @@
 namespace evteto.appliance.health {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using evteto.vapi.data;
     using evteto.vapi.core;
     using evteto.vapi.std;

@@ -1,6 +1,6 @@
 namespace evteto.appliance.health {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using evteto.vapi.data;
     using evteto.vapi.core;
     using evteto.vapi.std;
@@ -28,11 +28,11 @@ namespace evteto.appliance.health {
             return _result;
         }
 
-        public System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync() {
             return GetAsync((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
         }
 
-        public System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder = new StructValueBuilder(SwapDefinitions.get_Input.Value, converter);
             return InvokeMethodAsync<SwapTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, SwapDefinitions.get_Input.Value, SwapDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_3) )}, _invocationConfig, _progress); 
         }
