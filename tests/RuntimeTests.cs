@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using evteto.appliance.access;
+using evteto.appliance.health;
+using evteto.cis.tagging;
+using evteto.standin;
+using evteto.vapi.bindings;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+using Xunit;
+
+namespace evteto.tests {
+
+    /// <summary>The rules of the runtime that every job rests on, through the bindings.</summary>
+    public class RuntimeTests {
+        private readonly VcenterStandIn server = new VcenterStandIn();
+        private readonly StubConfiguration config = new StubConfiguration();
+
+        private static T WithMessage<T>(T error, string text) where T : Error {
+            var message = new LocalizableMessage();
+            message.SetId("com.evteto.test");
+            message.SetDefaultMessage(text);
+            error.SetMessages(new List<LocalizableMessage> { message });
+            return error;
+        }
+
+        [Fact]
+        public void AnEnumValueTheBindingsDoNotKnowComesBackUnknown() {
+            server.Put("com.evteto.appliance.health.mem", null, "purple");
+
+            var level = new MemStub(server, config).Get();
+
+            Assert.True(level.IsUnknown());
+            Assert.Equal("purple", level.Name);
+            Assert.False(MemTypes.HealthLevel.red.IsUnknown());
+        }
+
+        [Fact]
+        public void AnErrorAnswerIsThrownAsTheDeclaredErrorWithItsMessage() {
+            server.Reply("com.evteto.cis.tagging.category", "get", WithMessage(new Unauthorized(), "no privilege on category-1"));
+            server.Reply("com.evteto.appliance.access.ssh", "get", WithMessage(new ResourceBusy(), "ssh settings are locked"));
+
+            var declared = Assert.Throws<Unauthorized>(() => new CategoryStub(server, config).Get("category-1"));
+            var undeclared = Assert.Throws<Error>(() => new SshStub(server, config).Get());
+
+            Assert.Equal("no privilege on category-1", declared.Message);
+            Assert.IsNotType<ResourceBusy>(undeclared);
+            Assert.Equal("ssh settings are locked", undeclared.Message);
+        }
+
+        [Fact]
+        public void AStructureWithoutARequiredFieldIsRefusedBeforeItIsSent() {
+            var spec = new CategoryTypes.CreateSpec();
+            spec.SetDescription("no name");
+            spec.SetCardinality(CategoryModel.Cardinality.SINGLE);
+            spec.SetAssociableTypes(new HashSet<string>());
+
+            var refused = Assert.Throws<ArgumentException>(() => new CategoryStub(server, config).Create(spec));
+
+            Assert.Contains("name", refused.Message);
+            Assert.Empty(server.Calls);
+        }
+    }
+}
