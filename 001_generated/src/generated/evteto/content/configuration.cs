@@ -16,27 +16,26 @@ using evteto.vapi.cis.task;
 using evteto.vapi.security;
 
 namespace evteto.content {
-    using Type = evteto.vapi.bindings.type.IType;
 
 
     public class ConfigurationDefinitions {
         public static System.Lazy<StructType> updateInput = new System.Lazy<StructType>(() => {
-            Dictionary<String, Type> fields = new Dictionary<String, Type>();
-            fields.Add("model", new TypeReferenceImpl(new Lazy<Type>(() => StructDefinitions.configurationModel.Value)));
+            Dictionary<String, IType> fields = new Dictionary<String, IType>();
+            fields.Add("model", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.configurationModel.Value)));
             List<ConstraintValidator> customValidationFunctions = null;
             return new StructType("operation-input", fields, typeof(StructValue), customValidationFunctions, false, null);
         });
 
-        public static System.Lazy<Type> updateOutput = new System.Lazy<Type>(() => {
+        public static System.Lazy<IType> updateOutput = new System.Lazy<IType>(() => {
             return new VoidType();
         });
          public static System.Lazy<StructType> get_Input = new System.Lazy<StructType>(() => {
-            Dictionary<String, Type> fields = new Dictionary<String, Type>();
+            Dictionary<String, IType> fields = new Dictionary<String, IType>();
             List<ConstraintValidator> customValidationFunctions = null;
             return new StructType("operation-input", fields, typeof(StructValue), customValidationFunctions, false, null);
         });
-        public static System.Lazy<Type> get_Output = new System.Lazy<Type>(() => {
-            return new TypeReferenceImpl(new Lazy<Type>(() => StructDefinitions.configurationModel.Value));
+        public static System.Lazy<IType> get_Output = new System.Lazy<IType>(() => {
+            return new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.configurationModel.Value));
         });
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.stub;
