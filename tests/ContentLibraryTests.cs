@@ -11,6 +11,9 @@ using ContentType = evteto.content.Type;
 using DownloadFile = evteto.content.library.item.downloadsession.File;
 using DownloadFileStub = evteto.content.library.item.downloadsession.FileStub;
 using DownloadFileTypes = evteto.content.library.item.downloadsession.FileTypes;
+using UpdateFile = evteto.content.library.item.updatesession.File;
+using UpdateFileStub = evteto.content.library.item.updatesession.FileStub;
+using UpdateFileTypes = evteto.content.library.item.updatesession.FileTypes;
 
 namespace evteto.tests {
 
@@ -273,6 +276,38 @@ namespace evteto.tests {
             Assert.Equal("item-1", readUpdate.GetLibraryItemId());
             server.Reply(updates, "list", new List<string> { update });
             Assert.Equal(new List<string> { update }, updateSession.List("item-1"));
+
+            const string updateFiles = "com.evteto.content.library.item.updatesession.file";
+            var upload = new TransferEndpoint();
+            upload.SetUri(new System.Uri("https://vcenter.local:443/cls/data/upload/photon.ova"));
+            var pushed = new UpdateFileTypes.Info();
+            pushed.SetName("photon.ova");
+            pushed.SetSourceType(UpdateFileTypes.SourceType.PUSH);
+            pushed.SetUploadEndpoint(upload);
+            pushed.SetBytesTransferred(0);
+            pushed.SetStatus(TransferStatus.WAITING_FOR_TRANSFER);
+            server.Reply(updateFiles, "add", pushed);
+            server.Put(updateFiles, update, pushed);
+            var clean = new UpdateFileTypes.ValidationResult();
+            clean.SetHasErrors(false);
+            clean.SetMissingFiles(new HashSet<string>());
+            clean.SetInvalidFiles(new List<UpdateFileTypes.ValidationError>());
+            server.Reply(updateFiles, "validate", clean);
+            UpdateFile updateFileService = new UpdateFileStub(server, config);
+            var fileSpec = new UpdateFileTypes.AddSpec();
+            fileSpec.SetName("photon.ova");
+            fileSpec.SetSourceType(UpdateFileTypes.SourceType.PUSH);
+            fileSpec.SetSize(4096);
+            Assert.Equal(upload.GetUri(), updateFileService.Add(update, fileSpec).GetUploadEndpoint().GetUri());
+            Assert.Equal(pushed, Assert.Single(updateFileService.List(update)));
+            Assert.Equal(TransferStatus.WAITING_FOR_TRANSFER, updateFileService.Get(update, "photon.ova").GetStatus());
+            Assert.False(updateFileService.Validate(update).GetHasErrors());
+            updateFileService.Remove(update, "photon.ova");
+            var sentSpec = (StructValue)Input(updateFiles, "add").GetField("file_spec");
+            Assert.Equal(new StringValue("PUSH"), sentSpec.GetField("source_type"));
+            Assert.Equal(new OptionalValue(new IntegerValue(4096)), sentSpec.GetField("size"));
+            Assert.Equal(new StringValue(update), Input(updateFiles, "validate").GetField("update_session_id"));
+            Assert.Equal(new StringValue("photon.ova"), Input(updateFiles, "remove").GetField("file_name"));
             updateSession.KeepAlive(update, 1024);
             updateSession.Complete(update);
             updateSession.Fail(update, "upload aborted");
