@@ -273,6 +273,9 @@ namespace evteto.vapi.bindings.type {
             ModelKeys = modelKeys?.ToList() ?? new List<string>();
         }
 
+        public StructType(string name, IDictionary<string, IType> fields, System.Type bindingClass = null)
+            : this(name, fields, bindingClass, null) { }
+
         public string Name { get; }
         public System.Type BindingClass { get; }
         public bool IsModel { get; }

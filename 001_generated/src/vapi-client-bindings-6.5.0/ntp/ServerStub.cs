@@ -49,7 +49,7 @@ public class ServerStub : Stub, Server {
         inputValue.AddStructField("servers", servers);
 
         InvokeMethod<object>(
-                "add",
+                new MethodIdentifier(interfaceId, "add"),
                 inputValue,
                 ServerDefinitions.add_Input.Value,
                 ServerDefinitions.add_Output.Value,
@@ -84,7 +84,7 @@ public class ServerStub : Stub, Server {
                 ServerDefinitions.add_Input.Value, converter);
         inputValue.AddStructField("servers", servers);
         return InvokeMethodAsync<Object>(
-                "add",
+                new MethodIdentifier(interfaceId, "add"),
                 inputValue,
                 ServerDefinitions.add_Input.Value,
                 ServerDefinitions.add_Output.Value,
@@ -123,7 +123,7 @@ public class ServerStub : Stub, Server {
         inputValue.AddStructField("servers", servers);
 
         InvokeMethod<object>(
-                "set",
+                new MethodIdentifier(interfaceId, "set"),
                 inputValue,
                 ServerDefinitions.set_Input.Value,
                 ServerDefinitions.set_Output.Value,
@@ -158,7 +158,7 @@ public class ServerStub : Stub, Server {
                 ServerDefinitions.set_Input.Value, converter);
         inputValue.AddStructField("servers", servers);
         return InvokeMethodAsync<Object>(
-                "set",
+                new MethodIdentifier(interfaceId, "set"),
                 inputValue,
                 ServerDefinitions.set_Input.Value,
                 ServerDefinitions.set_Output.Value,
@@ -197,7 +197,7 @@ public class ServerStub : Stub, Server {
         inputValue.AddStructField("servers", servers);
 
         InvokeMethod<object>(
-                "delete",
+                new MethodIdentifier(interfaceId, "delete"),
                 inputValue,
                 ServerDefinitions.deleteInput.Value,
                 ServerDefinitions.deleteOutput.Value,
@@ -232,7 +232,7 @@ public class ServerStub : Stub, Server {
                 ServerDefinitions.deleteInput.Value, converter);
         inputValue.AddStructField("servers", servers);
         return InvokeMethodAsync<Object>(
-                "delete",
+                new MethodIdentifier(interfaceId, "delete"),
                 inputValue,
                 ServerDefinitions.deleteInput.Value,
                 ServerDefinitions.deleteOutput.Value,

@@ -9,7 +9,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
-using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
 
 
 /// 
@@ -52,7 +51,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.controlInput.Value,
             ServicesDefinitions.controlOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -91,7 +90,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.controlInput.Value,
             ServicesDefinitions.controlOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -120,7 +119,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.listInput.Value,
             ServicesDefinitions.listOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -151,7 +150,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.listInput.Value,
             ServicesDefinitions.listOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -185,7 +184,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.stopInput.Value,
             ServicesDefinitions.stopOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -221,7 +220,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.stopInput.Value,
             ServicesDefinitions.stopOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -255,7 +254,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.restartInput.Value,
             ServicesDefinitions.restartOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
@@ -291,7 +290,7 @@ public class ServicesStub : Stub , Services {
             ServicesDefinitions.restartInput.Value,
             ServicesDefinitions.restartOutput.Value,
             new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             },
             _invocationConfig,
             _progress);
