@@ -136,9 +136,15 @@ namespace evteto.vapi.bindings {
                 .Select(t => t is TypeReferenceImpl reference ? reference.Resolve() : t)
                 .OfType<StructType>()
                 .FirstOrDefault(t => t.Name == error.Name)
+                ?? StandardError(error.Name)
                 ?? evteto.vapi.std.errors.StructDefinitions.error.Value;
             return (Exception)declared.FromDataValue(error, declared.BindingClass);
         }
+
+        /// <summary>The standard error of the name, which any operation may report (null: none has it).</summary>
+        private static StructType StandardError(string name) =>
+            typeof(evteto.vapi.std.errors.StructDefinitions).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                .Select(f => f.GetValue(null)).OfType<Lazy<StructType>>().Select(t => t.Value).FirstOrDefault(t => t.Name == name);
     }
 }
 

@@ -31,7 +31,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public void Delete(string username, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.deleteInput.Value, converter);
             builder.AddStructField("username", username);
-            InvokeMethod<object>(new MethodIdentifier(interfaceId, "delete"), builder, UserDefinitions.deleteInput.Value, UserDefinitions.deleteOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            InvokeMethod<object>(new MethodIdentifier(interfaceId, "delete"), builder, UserDefinitions.deleteInput.Value, UserDefinitions.deleteOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task DeleteAsync(string username) {
@@ -41,7 +41,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public Task DeleteAsync(string username, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.deleteInput.Value, converter);
             builder.AddStructField("username", username);
-            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "delete"), builder, UserDefinitions.deleteInput.Value, UserDefinitions.deleteOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "delete"), builder, UserDefinitions.deleteInput.Value, UserDefinitions.deleteOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public void Add(UserTypes.NewUserConfig config) {
@@ -51,7 +51,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public void Add(UserTypes.NewUserConfig config, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.add_Input.Value, converter);
             builder.AddStructField("config", config);
-            InvokeMethod<object>(new MethodIdentifier(interfaceId, "add"), builder, UserDefinitions.add_Input.Value, UserDefinitions.add_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            InvokeMethod<object>(new MethodIdentifier(interfaceId, "add"), builder, UserDefinitions.add_Input.Value, UserDefinitions.add_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task AddAsync(UserTypes.NewUserConfig config) {
@@ -61,7 +61,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public Task AddAsync(UserTypes.NewUserConfig config, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.add_Input.Value, converter);
             builder.AddStructField("config", config);
-            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "add"), builder, UserDefinitions.add_Input.Value, UserDefinitions.add_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "add"), builder, UserDefinitions.add_Input.Value, UserDefinitions.add_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public void Set(UserTypes.UserConfig config) {
@@ -71,7 +71,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public void Set(UserTypes.UserConfig config, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.set_Input.Value, converter);
             builder.AddStructField("config", config);
-            InvokeMethod<object>(new MethodIdentifier(interfaceId, "set"), builder, UserDefinitions.set_Input.Value, UserDefinitions.set_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            InvokeMethod<object>(new MethodIdentifier(interfaceId, "set"), builder, UserDefinitions.set_Input.Value, UserDefinitions.set_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task SetAsync(UserTypes.UserConfig config) {
@@ -81,7 +81,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public Task SetAsync(UserTypes.UserConfig config, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.set_Input.Value, converter);
             builder.AddStructField("config", config);
-            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "set"), builder, UserDefinitions.set_Input.Value, UserDefinitions.set_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "set"), builder, UserDefinitions.set_Input.Value, UserDefinitions.set_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public List<UserTypes.UserConfigGet> List() {
@@ -91,7 +91,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public List<UserTypes.UserConfigGet> List(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.listInput.Value, converter);
             List<UserTypes.UserConfigGet> result = null;
-            result = InvokeMethod<List<UserTypes.UserConfigGet>>(new MethodIdentifier(interfaceId, "list"), builder, UserDefinitions.listInput.Value, UserDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            result = InvokeMethod<List<UserTypes.UserConfigGet>>(new MethodIdentifier(interfaceId, "list"), builder, UserDefinitions.listInput.Value, UserDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
             return result;
         }
 
@@ -101,7 +101,7 @@ namespace evteto.appliance.techpreview.localaccounts
 
         public Task<List<UserTypes.UserConfigGet>> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.listInput.Value, converter);
-            return InvokeMethodAsync<List<UserTypes.UserConfigGet>>(new MethodIdentifier(interfaceId, "list"), builder, UserDefinitions.listInput.Value, UserDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<List<UserTypes.UserConfigGet>>(new MethodIdentifier(interfaceId, "list"), builder, UserDefinitions.listInput.Value, UserDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public UserTypes.UserConfigGet Get(string username) {
@@ -112,7 +112,7 @@ namespace evteto.appliance.techpreview.localaccounts
             var builder = new StructValueBuilder(UserDefinitions.get_Input.Value, converter);
             builder.AddStructField("username", username);
             UserTypes.UserConfigGet result = null;
-            result = InvokeMethod<UserTypes.UserConfigGet>(new MethodIdentifier(interfaceId, "get"), builder, UserDefinitions.get_Input.Value, UserDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            result = InvokeMethod<UserTypes.UserConfigGet>(new MethodIdentifier(interfaceId, "get"), builder, UserDefinitions.get_Input.Value, UserDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
             return result;
         }
 
@@ -123,7 +123,7 @@ namespace evteto.appliance.techpreview.localaccounts
         public Task<UserTypes.UserConfigGet> GetAsync(string username, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(UserDefinitions.get_Input.Value, converter);
             builder.AddStructField("username", username);
-            return InvokeMethodAsync<UserTypes.UserConfigGet>(new MethodIdentifier(interfaceId, "get"), builder, UserDefinitions.get_Input.Value, UserDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<UserTypes.UserConfigGet>(new MethodIdentifier(interfaceId, "get"), builder, UserDefinitions.get_Input.Value, UserDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     }
 }
