@@ -86,7 +86,7 @@ namespace evteto.tests {
             Assert.Same(InterfacesTypes.InterfaceStatus.down, nic1.GetStatus());
             Assert.Equal("00:50:56:aa:00:02", nic1.GetMac());
             Assert.Equal(new StringValue("nic1"), server.CallsTo(InterfacesId, "get")[0].Input.GetField("interface_name"));
-            var missing = Assert.Throws<Error>(() => interfaces.Get("nic9"));
+            var missing = Assert.Throws<NotFound>(() => interfaces.Get("nic9"));
             Assert.Contains("nic9", missing.Message);
         }
     }

@@ -5,6 +5,7 @@ using evteto.appliance.health;
 using evteto.cis.tagging;
 using evteto.standin;
 using evteto.vapi.bindings;
+using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using Xunit;
@@ -36,16 +37,21 @@ namespace evteto.tests {
         }
 
         [Fact]
-        public void AnErrorAnswerIsThrownAsTheDeclaredErrorWithItsMessage() {
+        public void AnErrorAnswerIsThrownAsTheDeclaredOrStandardErrorWithItsMessage() {
             server.Reply("com.evteto.cis.tagging.category", "get", WithMessage(new Unauthorized(), "no privilege on category-1"));
             server.Reply("com.evteto.appliance.access.ssh", "get", WithMessage(new ResourceBusy(), "ssh settings are locked"));
+            var custom = WithMessage(new Error(), "the appliance is on fire")._GetDataValue();
+            var other = new ErrorValue("com.evteto.appliance.errors.on_fire");
+            other.SetField("messages", custom.GetField("messages"));
+            server.Reply("com.evteto.appliance.access.dcui", "get", other);
 
             var declared = Assert.Throws<Unauthorized>(() => new CategoryStub(server, config).Get("category-1"));
-            var undeclared = Assert.Throws<Error>(() => new SshStub(server, config).Get());
+            var standard = Assert.Throws<ResourceBusy>(() => new SshStub(server, config).Get());
+            var unknown = Assert.Throws<Error>(() => new DcuiStub(server, config).Get());
 
             Assert.Equal("no privilege on category-1", declared.Message);
-            Assert.IsNotType<ResourceBusy>(undeclared);
-            Assert.Equal("ssh settings are locked", undeclared.Message);
+            Assert.Equal("ssh settings are locked", standard.Message);
+            Assert.Equal("the appliance is on fire", unknown.Message);
         }
 
         [Fact]

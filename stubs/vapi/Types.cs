@@ -23,11 +23,8 @@ namespace evteto.vapi.bindings.type {
         public static System.Type Plain(System.Type target) =>
             target == null ? null : Nullable.GetUnderlyingType(target) ?? target;
 
-        /// <summary>The value as <typeparamref name="T"/>; a set optional value stands for its content, as on the wire.</summary>
-        public static T Expect<T>(DataValue value, string what) where T : DataValue {
-            if (value is OptionalValue optional && optional.Value != null) value = optional.Value;
-            return value as T ?? throw new ArgumentException("Expected " + what + ", got " + (value == null ? "nothing" : value.Type.ToString()));
-        }
+        public static T Expect<T>(DataValue value, string what) where T : DataValue =>
+            value as T ?? throw new ArgumentException("Expected " + what + ", got " + (value == null ? "nothing" : value.Type.ToString()));
 
         public static System.Type ElementOf(System.Type target) {
             target = Plain(target);
@@ -327,8 +324,12 @@ namespace evteto.vapi.bindings.type {
             foreach (var field in fields) {
                 if (!structValue.HasField(field.Key)) continue;
                 if (!setters.TryGetValue(Key(field.Key), out var setter)) continue;
+                var data = structValue.GetField(field.Key);
+                // On the wire a set optional value is its plain value, and an unset one is absent.
+                if (data is OptionalValue optional && !(field.Value is OptionalType)) data = optional.Value;
+                if (data == null) continue;
                 var parameter = setter.GetParameters()[0].ParameterType;
-                setter.Invoke(result, new[] { field.Value.FromDataValue(structValue.GetField(field.Key), parameter) });
+                setter.Invoke(result, new[] { field.Value.FromDataValue(data, parameter) });
             }
             return result;
         }
