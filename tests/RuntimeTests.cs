@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using evteto.appliance.access;
 using evteto.appliance.health;
+using evteto.appliance.vmon;
 using evteto.cis.tagging;
 using evteto.standin;
 using evteto.vapi.bindings;
@@ -65,6 +66,38 @@ namespace evteto.tests {
 
             Assert.Contains("name", refused.Message);
             Assert.Empty(server.Calls);
+        }
+
+        [Fact]
+        public void AnUnsetOptionalFieldComesBackAsNull() {
+            var stopped = new ServiceTypes.Info();
+            stopped.SetNameKey("cis.vpxd.ServiceName");
+            stopped.SetDescriptionKey("cis.vpxd.ServiceDescription");
+            stopped.SetStartupType(ServiceTypes.StartupType.AUTOMATIC);
+            stopped.SetState(ServiceTypes.State.STOPPED);
+            server.Put("com.evteto.appliance.vmon.service", "vpxd", stopped);
+
+            var read = new ServiceStub(server, config).Get("vpxd");
+
+            Assert.Same(ServiceTypes.State.STOPPED, read.GetState());
+            Assert.Null(read.GetHealth());
+            Assert.Null(read.GetHealthMessages());
+        }
+
+        [Fact]
+        public void AUnionCaseWithoutItsRequiredFieldIsRefused() {
+            var started = new ServiceTypes.Info();
+            started.SetNameKey("cis.vpxd.ServiceName");
+            started.SetDescriptionKey("cis.vpxd.ServiceDescription");
+            started.SetStartupType(ServiceTypes.StartupType.AUTOMATIC);
+            started.SetState(ServiceTypes.State.STARTED);
+
+            var refused = Assert.Throws<ArgumentException>(() => started._Validate());
+
+            Assert.Contains("health", refused.Message);
+            started.SetHealth(ServiceTypes.Health.HEALTHY);
+            started.SetHealthMessages(new List<LocalizableMessage>());
+            started._Validate();
         }
     }
 }
