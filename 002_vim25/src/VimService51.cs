@@ -10,6 +10,7 @@ namespace evteto.vim25 {
         public VimPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public VimPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -21,6 +22,7 @@ namespace evteto.vim25 {
         public VimPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public VimPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
