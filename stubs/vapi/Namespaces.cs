@@ -47,6 +47,8 @@ namespace evteto.vapi.protocol.server.msg { internal static class Namespace { } 
 namespace evteto.vapi.protocol.server.rest { internal static class Namespace { } }
 namespace evteto.vapi.provider { internal static class Namespace { } }
 namespace evteto.vapi.provider.filter { internal static class Namespace { } }
+namespace evteto.vapi.runtime { internal static class Namespace { } }
+namespace evteto.vapi.runtime.context { internal static class Namespace { } }
 namespace evteto.vapi.security { internal static class Namespace { } }
 namespace evteto.vapi.server { internal static class Namespace { } }
 namespace evteto.vapi.std.introspection { internal static class Namespace { } }

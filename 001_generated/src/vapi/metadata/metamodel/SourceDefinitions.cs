@@ -23,7 +23,7 @@ public class SourceDefinitions {
             }, 
             {
                 "type",
-                new EnumType(typeof(evteto.vapi.metadata.metamodel.SourceType))
+                new EnumType(typeof(evteto.vapi.metadata.SourceType))
             }, 
             {
                 "filepath",
@@ -65,7 +65,7 @@ public class SourceDefinitions {
             }, 
             {
                 "type",
-                new EnumType(typeof(evteto.vapi.metadata.metamodel.SourceType))
+                new EnumType(typeof(evteto.vapi.metadata.SourceType))
             }, 
             {
                 "filepath",

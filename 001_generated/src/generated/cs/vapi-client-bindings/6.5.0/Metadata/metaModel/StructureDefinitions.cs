@@ -19,7 +19,7 @@ using evteto.vapi.protocol.server.rest;
 using evteto.vapi.server;
 using evteto.vapi.bindings.util;
 using evteto.vapi.security;
-using evteto.vapi.std_cs.errors;
+using evteto.vapi.std.errors;
 
 
 

@@ -12,7 +12,6 @@ using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.std_cs.errors;
 using evteto.vapi.std.errors;
 
 using evteto.vapi.std;

@@ -1,8 +1,8 @@
 namespace evteto.vapi.metadata.metamodel.resource {
 
 using System.Collections.Generic;
-using com.evteto.vapi.runtime;
-using com.evteto.vapi.runtime.context;
+using evteto.vapi.runtime;
+using evteto.vapi.runtime.context;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.common;

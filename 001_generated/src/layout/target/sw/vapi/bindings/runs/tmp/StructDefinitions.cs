@@ -1,6 +1,6 @@
 namespace evteto.vapi.metadata.cli {
-using com.evteto.vapi.runtime;
-using com.evteto.vapi.runtime.context;
+using evteto.vapi.runtime;
+using evteto.vapi.runtime.context;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.common;

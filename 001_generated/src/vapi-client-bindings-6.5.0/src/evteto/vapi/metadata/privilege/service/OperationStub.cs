@@ -49,15 +49,15 @@ namespace evteto.vapi.metadata.privilege.service {
                 _invocationConfig, _progress
             );
         }
-        public evteto.vapi.metadata.privilege.service.OperationInfo Get(string serviceId, string operationId) {
+        public evteto.vapi.metadata.privilege.OperationInfo Get(string serviceId, string operationId) {
             return Get(serviceId, operationId, null, null);
         }
-        public evteto.vapi.metadata.privilege.service.OperationInfo Get(string serviceId, string operationId, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+        public evteto.vapi.metadata.privilege.OperationInfo Get(string serviceId, string operationId, Action<Progress> _progress, InvocationConfig _invocationConfig) {
 	        StructValueBuilder _argsBuilder = new StructValueBuilder(OperationDefinitions.get_Input.Value, converter);
 	        _argsBuilder.AddStructField("service_id", serviceId);
 	        _argsBuilder.AddStructField("operation_id", operationId);
-            evteto.vapi.metadata.privilege.service.OperationInfo _result = default(evteto.vapi.metadata.privilege.service.OperationInfo);
-            _result = InvokeMethod<evteto.vapi.metadata.privilege.service.OperationInfo>(
+            evteto.vapi.metadata.privilege.OperationInfo _result = default(evteto.vapi.metadata.privilege.OperationInfo);
+            _result = InvokeMethod<evteto.vapi.metadata.privilege.OperationInfo>(
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder,
                 OperationDefinitions.get_Input.Value,
@@ -69,14 +69,14 @@ namespace evteto.vapi.metadata.privilege.service {
             );
             return _result;
         }
-        public Task<evteto.vapi.metadata.privilege.service.OperationInfo> GetAsync(string serviceId, string operationId) {
+        public Task<evteto.vapi.metadata.privilege.OperationInfo> GetAsync(string serviceId, string operationId) {
             return GetAsync(serviceId, operationId, null, null);
         }
-        public Task<evteto.vapi.metadata.privilege.service.OperationInfo> GetAsync(string serviceId, string operationId, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<evteto.vapi.metadata.privilege.OperationInfo> GetAsync(string serviceId, string operationId, Action<Progress> _progress, InvocationConfig _invocationConfig) {
 	        StructValueBuilder _argsBuilder = new StructValueBuilder(OperationDefinitions.get_Input.Value, converter);
 	        _argsBuilder.AddStructField("service_id", serviceId);
 	        _argsBuilder.AddStructField("operation_id", operationId);
-            return InvokeMethodAsync<evteto.vapi.metadata.privilege.service.OperationInfo>(
+            return InvokeMethodAsync<evteto.vapi.metadata.privilege.OperationInfo>(
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder,
                 OperationDefinitions.get_Input.Value,

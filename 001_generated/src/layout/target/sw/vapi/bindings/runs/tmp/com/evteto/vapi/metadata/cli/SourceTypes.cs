@@ -1,6 +1,6 @@
 namespace evteto.vapi.metadata.cli {
-using com.evteto.vapi.runtime;
-using com.evteto.vapi.runtime.context;
+using evteto.vapi.runtime;
+using evteto.vapi.runtime.context;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.common;
@@ -24,7 +24,7 @@ public class SourceTypes {
     /// </summary>
     public sealed class Info : evteto.vapi.bindings.IStaticStructure {
         private string description;
-        private evteto.vapi.metadata.cli.SourceType type;
+        private evteto.vapi.metadata.SourceType type;
         private string filepath;
         private System.Uri address;
         private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -51,12 +51,12 @@ public class SourceTypes {
         }
         /// <summary>
         /// </summary>
-        public evteto.vapi.metadata.cli.SourceType Get_Type() {
+        public evteto.vapi.metadata.SourceType Get_Type() {
             return this.type;
         }
         /// <summary>
         /// </summary>
-        public void SetType(evteto.vapi.metadata.cli.SourceType type) {
+        public void SetType(evteto.vapi.metadata.SourceType type) {
             this.type = type;
         }
         /// <summary>
@@ -126,7 +126,7 @@ public class SourceTypes {
     /// </summary>
     public sealed class CreateSpec : evteto.vapi.bindings.IStaticStructure {
         private string description;
-        private evteto.vapi.metadata.cli.SourceType type;
+        private evteto.vapi.metadata.SourceType type;
         private string filepath;
         private System.Uri address;
         private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -153,12 +153,12 @@ public class SourceTypes {
         }
         /// <summary>
         /// </summary>
-        public evteto.vapi.metadata.cli.SourceType Get_Type() {
+        public evteto.vapi.metadata.SourceType Get_Type() {
             return this.type;
         }
         /// <summary>
         /// </summary>
-        public void SetType(evteto.vapi.metadata.cli.SourceType type) {
+        public void SetType(evteto.vapi.metadata.SourceType type) {
             this.type = type;
         }
         /// <summary>
