@@ -10,25 +10,12 @@ using evteto.vapi.bindings;
 /// source services.
 /// </summary>
 public sealed class SourceType : ApiEnumeration<SourceType> {
-    public static readonly SourceType FILE = new SourceType("FILE", SourceType.Values.FILE);
-    public static readonly SourceType REMOTE = new SourceType("REMOTE", SourceType.Values.REMOTE);
+    public static readonly SourceType FILE = new SourceType("FILE");
+    public static readonly SourceType REMOTE = new SourceType("REMOTE");
     private static readonly SourceType[] VALUES = new SourceType[] {FILE, REMOTE};
     private static readonly Dictionary<string, SourceType> NAME_TO_VALUE_MAP = ApiEnumeration<SourceType>.BuildNameMap(VALUES);
 
-    public enum Values {
-        _UNKNOWN,
-        FILE,
-        REMOTE,
-    }
-
-    private readonly SourceType.Values enumValue;
-
-    private SourceType(string name, SourceType.Values enumValue) : base(name) {
-        this.enumValue = enumValue;
-    }
-
-    public static SourceType[] GetValues() {
-        return (SourceType[]) VALUES.Clone();
+    private SourceType(string name) : base(name) {
     }
 
     public static SourceType ValueOf(string name) {
@@ -38,15 +25,7 @@ public sealed class SourceType : ApiEnumeration<SourceType> {
         if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
             return NAME_TO_VALUE_MAP[name];
         }
-        return new SourceType(name, SourceType.Values._UNKNOWN);
-    }
-
-    public bool IsUnknown() {
-        return enumValue == SourceType.Values._UNKNOWN;
-    }
-
-    public SourceType.Values GetEnumValue() {
-        return enumValue;
+        return new SourceType(name);
     }
 }
 
