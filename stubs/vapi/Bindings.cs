@@ -75,7 +75,7 @@ namespace evteto.vapi.bindings {
     }
 
     /// <summary>Builds the input structure of an operation from its parameters.</summary>
-    public class StructValueBuilder {
+    public class StructValueBuilder : IDisposable {
         private readonly StructType type;
         private readonly TypeConverter converter;
         private readonly StructValue value;
@@ -91,6 +91,8 @@ namespace evteto.vapi.bindings {
         }
 
         public StructValue GetStructValue() => value;
+
+        public void Dispose() { }
 
         public static implicit operator StructValue(StructValueBuilder builder) => builder.GetStructValue();
     }

@@ -76,6 +76,12 @@ namespace evteto.vapi.std.errors {
         public override StructType _GetType() => StructDefinitions.invalidElementType.Value;
     }
 
+    public class InvalidRequest : Error {
+        public InvalidRequest() { }
+        protected InvalidRequest(StructValue origStructValue) : base(origStructValue) { }
+        public override StructType _GetType() => StructDefinitions.invalidRequest.Value;
+    }
+
     public class NotAllowedInCurrentState : Error {
         public NotAllowedInCurrentState() { }
         protected NotAllowedInCurrentState(StructValue origStructValue) : base(origStructValue) { }
@@ -86,6 +92,12 @@ namespace evteto.vapi.std.errors {
         public NotFound() { }
         protected NotFound(StructValue origStructValue) : base(origStructValue) { }
         public override StructType _GetType() => StructDefinitions.notFound.Value;
+    }
+
+    public class OperationNotFound : Error {
+        public OperationNotFound() { }
+        protected OperationNotFound(StructValue origStructValue) : base(origStructValue) { }
+        public override StructType _GetType() => StructDefinitions.operationNotFound.Value;
     }
 
     public class ResourceBusy : Error {
@@ -157,8 +169,10 @@ namespace evteto.vapi.std.errors {
         public static Lazy<StructType> invalidArgument = new Lazy<StructType>(() => ErrorType("invalid_argument", typeof(InvalidArgument)));
         public static Lazy<StructType> invalidElementConfiguration = new Lazy<StructType>(() => ErrorType("invalid_element_configuration", typeof(InvalidElementConfiguration)));
         public static Lazy<StructType> invalidElementType = new Lazy<StructType>(() => ErrorType("invalid_element_type", typeof(InvalidElementType)));
+        public static Lazy<StructType> invalidRequest = new Lazy<StructType>(() => ErrorType("invalid_request", typeof(InvalidRequest)));
         public static Lazy<StructType> notAllowedInCurrentState = new Lazy<StructType>(() => ErrorType("not_allowed_in_current_state", typeof(NotAllowedInCurrentState)));
         public static Lazy<StructType> notFound = new Lazy<StructType>(() => ErrorType("not_found", typeof(NotFound)));
+        public static Lazy<StructType> operationNotFound = new Lazy<StructType>(() => ErrorType("operation_not_found", typeof(OperationNotFound)));
         public static Lazy<StructType> resourceBusy = new Lazy<StructType>(() => ErrorType("resource_busy", typeof(ResourceBusy)));
         public static Lazy<StructType> resourceInaccessible = new Lazy<StructType>(() => ErrorType("resource_inaccessible", typeof(ResourceInaccessible)));
         public static Lazy<StructType> resourceInUse = new Lazy<StructType>(() => ErrorType("resource_in_use", typeof(ResourceInUse)));

@@ -54,3 +54,4 @@ namespace evteto.vapi.std.introspection.operation { internal static class Namesp
 namespace evteto.vapi.stdlib.client.introspection { internal static class Namespace { } }
 namespace evteto.vapi.stdlib.client.introspection.data { internal static class Namespace { } }
 namespace evteto.vapi.text { internal static class Namespace { } }
+namespace evteto.vmodl.runtime.cis { internal static class Namespace { } }

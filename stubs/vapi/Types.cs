@@ -321,8 +321,12 @@ namespace evteto.vapi.bindings.type {
             foreach (var field in fields) {
                 if (!structValue.HasField(field.Key)) continue;
                 if (!setters.TryGetValue(Key(field.Key), out var setter)) continue;
+                var data = structValue.GetField(field.Key);
+                // On the wire a set optional value is its plain value, and an unset one is absent.
+                if (data is OptionalValue optional && !(field.Value is OptionalType)) data = optional.Value;
+                if (data == null) continue;
                 var parameter = setter.GetParameters()[0].ParameterType;
-                setter.Invoke(result, new[] { field.Value.FromDataValue(structValue.GetField(field.Key), parameter) });
+                setter.Invoke(result, new[] { field.Value.FromDataValue(data, parameter) });
             }
             return result;
         }

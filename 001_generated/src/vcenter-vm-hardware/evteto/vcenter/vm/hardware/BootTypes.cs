@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
+using evteto.vapi.std;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.stub;

@@ -18,6 +18,7 @@ namespace evteto.vcenter.vm {
             validators = new List<ConstraintValidator>(2);
             Dictionary<string, List<UnionValidator.FieldData>> unionValidatorFieldMap = new Dictionary<string, List<UnionValidator.FieldData>>() {{"AFTER_CLEAN_SHUTDOWN",new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("upgrade_version", false)}}, {"ALWAYS",new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("upgrade_version", false)}}, {"NEVER",new List<UnionValidator.FieldData>()}};
             validators.Add(new UnionValidator("upgrade_policy", unionValidatorFieldMap));
+            unionValidatorFieldMap = new Dictionary<string, List<UnionValidator.FieldData>>();
             unionValidatorFieldMap.Add("FAILED", new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("upgrade_error", false)});
             unionValidatorFieldMap.Add("NONE", new List<UnionValidator.FieldData>());
             unionValidatorFieldMap.Add("PENDING", new List<UnionValidator.FieldData>());
