@@ -60,11 +60,13 @@ namespace evteto.standin {
 
         public MethodResult Invoke(string serviceId, string operationId, StructValue input) {
             lock (sync) {
+                input = (StructValue)Copy(input);
                 calls.Add(new Call(serviceId, operationId, input));
                 if (replies.TryGetValue(serviceId + "#" + operationId, out var reply)) {
-                    return reply is ErrorValue error ? MethodResult.NewErrorResult(error) : MethodResult.NewResult(reply);
+                    return reply is ErrorValue error ? MethodResult.NewErrorResult((StructValue)Copy(error)) : MethodResult.NewResult(Copy(reply));
                 }
-                return Answer(serviceId, operationId, input);
+                var answer = Answer(serviceId, operationId, input);
+                return answer.Error != null ? answer : MethodResult.NewResult(Copy(answer.Output));
             }
         }
 
@@ -143,6 +145,19 @@ namespace evteto.standin {
             return MethodResult.NewErrorResult(error._GetDataValue());
         }
 
+        /// <summary>A copy that shares no structure or list with the value, as if it had crossed a wire.</summary>
+        private static DataValue Copy(DataValue value) {
+            switch (value) {
+                case StructValue structure:
+                    var copy = structure is ErrorValue ? new ErrorValue(structure.Name) : new StructValue(structure.Name);
+                    foreach (var field in structure.FieldNames) copy.SetField(field, Copy(structure.GetField(field)));
+                    return copy;
+                case ListValue list: return new ListValue(list.Select(Copy));
+                case OptionalValue optional: return new OptionalValue(Copy(optional.Value));
+                default: return value;
+            }
+        }
+
         private static DataValue Unwrap(DataValue value) => value is OptionalValue optional ? optional.Value : value;
 
         private ServiceState State(string serviceId) {
@@ -155,7 +170,7 @@ namespace evteto.standin {
             switch (value) {
                 case null: return null;
                 case DataValue data: return data;
-                case IStructure structure: return structure._GetDataValue();
+                case IStructure structure: return Copy(structure._GetDataValue());
                 case IApiEnumeration enumeration: return new StringValue(enumeration.Name);
                 case string text: return new StringValue(text);
                 case bool flag: return new BooleanValue(flag);
