@@ -23,6 +23,17 @@ namespace evteto.tests {
             return value is OptionalValue optional ? optional.Value : value;
         }
 
+        /// <summary>Connects, disconnects and deletes the one device of a service: each call sends the device's id, and the device leaves the list.</summary>
+        private void ConnectDisconnectDelete(string service, string idField, string id, Action<string, string> connect, Action<string, string> disconnect, Action<string, string> delete, Func<string, int> count) {
+            connect(Vm, id);
+            disconnect(Vm, id);
+            Assert.Equal(new StringValue(id), Sent(service, "connect", idField));
+            Assert.Equal(new StringValue(id), Sent(service, "disconnect", idField));
+            Assert.Equal(1, count(Vm));
+            delete(Vm, id);
+            Assert.Equal(0, count(Vm));
+        }
+
         [Fact]
         public void HardwareSettingsUpdateThenGetTyped() {
             var version = new HardwareTypes.Info();
@@ -166,17 +177,12 @@ namespace evteto.tests {
             var floppyUpdate = new FloppyTypes.UpdateSpec();
             floppyUpdate.SetAllowGuestControl(true);
             floppy.Update(Vm, floppyId, floppyUpdate);
-            floppy.Connect(Vm, floppyId);
-            floppy.Disconnect(Vm, floppyId);
             var floppyRead = floppy.Get(Vm, floppyId);
             Assert.Equal("[datastore1] boot.flp", floppyRead.GetBacking().GetImageFile());
             Assert.True(floppyRead.GetStartConnected());
             Assert.True(floppyRead.GetAllowGuestControl());
             Assert.Equal(floppyId, Assert.Single(floppy.List(Vm)).GetFloppy());
-            floppy.Delete(Vm, floppyId);
-            Assert.Empty(floppy.List(Vm));
-            Assert.Equal(new StringValue(floppyId), Sent(".floppy", "connect", "floppy"));
-            Assert.Equal(new StringValue(floppyId), Sent(".floppy", "disconnect", "floppy"));
+            ConnectDisconnectDelete(".floppy", "floppy", floppyId, floppy.Connect, floppy.Disconnect, floppy.Delete, v => floppy.List(v).Count);
 
             Serial serial = new SerialStub(server, config);
             var network = new SerialTypes.BackingSpec();
@@ -189,17 +195,65 @@ namespace evteto.tests {
             var serialUpdate = new SerialTypes.UpdateSpec();
             serialUpdate.SetStartConnected(true);
             serial.Update(Vm, port, serialUpdate);
-            serial.Connect(Vm, port);
-            serial.Disconnect(Vm, port);
             var serialRead = serial.Get(Vm, port);
             Assert.Equal(new Uri("telnet://vspc.example.com:8000"), serialRead.GetBacking().GetNetworkLocation());
             Assert.True(serialRead.GetYieldOnPoll());
             Assert.True(serialRead.GetStartConnected());
-            Assert.Single(serial.List(Vm));
-            serial.Delete(Vm, port);
-            Assert.Empty(serial.List(Vm));
-            Assert.Equal(new StringValue(port), Sent(".serial", "connect", "port"));
-            Assert.Equal(new StringValue(port), Sent(".serial", "disconnect", "port"));
+            ConnectDisconnectDelete(".serial", "port", port, serial.Connect, serial.Disconnect, serial.Delete, v => serial.List(v).Count);
+
+            Cdrom cdrom = new CdromStub(server, config);
+            var iso = new CdromTypes.BackingSpec();
+            iso.SetType(CdromTypes.BackingType.ISO_FILE);
+            iso.SetIsoFile("[datastore1] install.iso");
+            var cdromSpec = new CdromTypes.CreateSpec();
+            cdromSpec.SetType(CdromTypes.HostBusAdapterType.SATA);
+            cdromSpec.SetBacking(iso);
+            string cdromId = cdrom.Create(Vm, cdromSpec);
+            var cdromUpdate = new CdromTypes.UpdateSpec();
+            cdromUpdate.SetStartConnected(true);
+            cdrom.Update(Vm, cdromId, cdromUpdate);
+            var cdromRead = cdrom.Get(Vm, cdromId);
+            Assert.Equal(CdromTypes.HostBusAdapterType.SATA, cdromRead.Get_Type());
+            Assert.Equal("[datastore1] install.iso", cdromRead.GetBacking().GetIsoFile());
+            Assert.True(cdromRead.GetStartConnected());
+            Assert.Equal(cdromId, Assert.Single(cdrom.List(Vm)).GetCdrom());
+            ConnectDisconnectDelete(".cdrom", "cdrom", cdromId, cdrom.Connect, cdrom.Disconnect, cdrom.Delete, v => cdrom.List(v).Count);
+
+            Ethernet ethernet = new EthernetStub(server, config);
+            var portgroup = new EthernetTypes.BackingSpec();
+            portgroup.SetType(EthernetTypes.BackingType.STANDARD_PORTGROUP);
+            portgroup.SetNetwork("network-12");
+            var nicSpec = new EthernetTypes.CreateSpec();
+            nicSpec.SetType(EthernetTypes.EmulationType.VMXNET3);
+            nicSpec.SetUptCompatibilityEnabled(true);
+            nicSpec.SetMacType(EthernetTypes.MacAddressType.MANUAL);
+            nicSpec.SetMacAddress("00:50:56:aa:bb:cc");
+            nicSpec.SetBacking(portgroup);
+            string nic = ethernet.Create(Vm, nicSpec);
+            var nicUpdate = new EthernetTypes.UpdateSpec();
+            nicUpdate.SetWakeOnLanEnabled(true);
+            ethernet.Update(Vm, nic, nicUpdate);
+            var nicRead = ethernet.Get(Vm, nic);
+            Assert.Equal(EthernetTypes.EmulationType.VMXNET3, nicRead.Get_Type());
+            Assert.Equal("00:50:56:aa:bb:cc", nicRead.GetMacAddress());
+            Assert.Equal("network-12", nicRead.GetBacking().GetNetwork());
+            Assert.True(nicRead.GetWakeOnLanEnabled());
+            ConnectDisconnectDelete(".ethernet", "nic", nic, ethernet.Connect, ethernet.Disconnect, ethernet.Delete, v => ethernet.List(v).Count);
+
+            Parallel parallel = new ParallelStub(server, config);
+            var printer = new ParallelTypes.BackingSpec();
+            printer.SetType(ParallelTypes.BackingType.FILE);
+            printer.SetFile("[datastore1] vm-42/printer.out");
+            var parallelSpec = new ParallelTypes.CreateSpec();
+            parallelSpec.SetBacking(printer);
+            string parallelPort = parallel.Create(Vm, parallelSpec);
+            var parallelUpdate = new ParallelTypes.UpdateSpec();
+            parallelUpdate.SetAllowGuestControl(true);
+            parallel.Update(Vm, parallelPort, parallelUpdate);
+            var parallelRead = parallel.Get(Vm, parallelPort);
+            Assert.Equal("[datastore1] vm-42/printer.out", parallelRead.GetBacking().GetFile());
+            Assert.True(parallelRead.GetAllowGuestControl());
+            ConnectDisconnectDelete(".parallel", "port", parallelPort, parallel.Connect, parallel.Disconnect, parallel.Delete, v => parallel.List(v).Count);
         }
 
         [Fact]
