@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace evteto.vcenter {
+    /// <summary>
+    /// The <code>Cluster</code> interface provides methods to list and get the
+    /// clusters of the vCenter Server.
+    /// </summary>
+    public interface Cluster : evteto.vapi.bindings.IService {
+        List<ClusterTypes.Summary> List(ClusterTypes.FilterSpec filter);
+        List<ClusterTypes.Summary> List(ClusterTypes.FilterSpec filter, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<List<ClusterTypes.Summary>> ListAsync(ClusterTypes.FilterSpec filter);
+        Task<List<ClusterTypes.Summary>> ListAsync(ClusterTypes.FilterSpec filter, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+
+        ClusterTypes.Info Get(string cluster);
+        ClusterTypes.Info Get(string cluster, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ClusterTypes.Info> GetAsync(string cluster);
+        Task<ClusterTypes.Info> GetAsync(string cluster, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+    }
+}
