@@ -61,6 +61,8 @@ namespace evteto.vapi.data {
         public DataValue Value { get; }
         public OptionalValue(DataValue value = null) { Value = value; }
         public bool IsSet() => Value != null;
+        /// <summary>The content of an optional value (null where unset); any other value as it is.</summary>
+        public static DataValue Unwrap(DataValue value) => value is OptionalValue optional ? optional.Value : value;
         public override DataType Type => DataType.OPTIONAL;
         public override bool Equals(object obj) => obj is OptionalValue other && Equals(Value, other.Value);
         public override int GetHashCode() => Value == null ? 0 : Value.GetHashCode();
@@ -147,7 +149,7 @@ namespace evteto.vapi.data {
             if (!(value is StructValue structValue)) return;
             string tag = null;
             if (structValue.HasField(discriminant)) {
-                var tagValue = Unwrap(structValue.GetField(discriminant));
+                var tagValue = OptionalValue.Unwrap(structValue.GetField(discriminant));
                 tag = (tagValue as StringValue)?.Value;
             }
             List<FieldData> active = null;
@@ -166,8 +168,6 @@ namespace evteto.vapi.data {
             }
         }
 
-        private static DataValue Unwrap(DataValue value) => value is OptionalValue optional ? optional.Value : value;
-
-        private static bool IsSet(StructValue value, string field) => value.HasField(field) && Unwrap(value.GetField(field)) != null;
+        private static bool IsSet(StructValue value, string field) => value.HasField(field) && OptionalValue.Unwrap(value.GetField(field)) != null;
     }
 }

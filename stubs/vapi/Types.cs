@@ -130,7 +130,7 @@ namespace evteto.vapi.bindings.type {
         public IType ElementType { get; }
         public DataValue ToDataValue(object value) => new OptionalValue(value == null ? null : ElementType.ToDataValue(value));
         public object FromDataValue(DataValue value, System.Type target) {
-            if (value is OptionalValue optional) value = optional.Value;
+            value = OptionalValue.Unwrap(value);
             return value == null ? null : ElementType.FromDataValue(value, target);
         }
     }

@@ -72,7 +72,7 @@ namespace evteto.standin {
 
         private MethodResult Answer(string serviceId, string operation, StructValue input) {
             var state = State(serviceId);
-            var fields = input.FieldNames.Select(f => Unwrap(input.GetField(f))).Where(v => v != null).ToList();
+            var fields = input.FieldNames.Select(f => OptionalValue.Unwrap(input.GetField(f))).Where(v => v != null).ToList();
             var key = fields.OfType<StringValue>().FirstOrDefault()?.Value;
             var body = fields.OfType<StructValue>().FirstOrDefault();
             switch (operation) {
@@ -104,7 +104,7 @@ namespace evteto.standin {
                         return state.Singleton == null ? NotFound(serviceId, "its value") : MethodResult.NewResult(state.Singleton);
                     }
                     if ((operation == "set" || operation == "update") && input.FieldNames.Count == 1) {
-                        var value = Unwrap(input.GetField(input.FieldNames.First()));
+                        var value = OptionalValue.Unwrap(input.GetField(input.FieldNames.First()));
                         state.Singleton = value is StructValue spec ? Merge(state.Singleton, spec) : value;
                         return MethodResult.NewResult(VoidValue.Instance);
                     }
@@ -121,7 +121,7 @@ namespace evteto.standin {
             if (index >= 0) return index;
             var wanted = new StringValue(key);
             return state.Resources.FindIndex(r => r.Value is StructValue body &&
-                body.FieldNames.Any(f => wanted.Equals(Unwrap(body.GetField(f)))));
+                body.FieldNames.Any(f => wanted.Equals(OptionalValue.Unwrap(body.GetField(f)))));
         }
 
         private static DataValue Merge(DataValue target, StructValue spec) {
@@ -157,8 +157,6 @@ namespace evteto.standin {
                 default: return value;
             }
         }
-
-        private static DataValue Unwrap(DataValue value) => value is OptionalValue optional ? optional.Value : value;
 
         private ServiceState State(string serviceId) {
             if (!services.TryGetValue(serviceId, out var state)) services[serviceId] = state = new ServiceState();
