@@ -351,7 +351,6 @@ namespace evteto.tests {
             Meta.Enumeration enumeration = new Meta.EnumerationStub(server, config);
             Meta.Resource resource = new Meta.ResourceStub(server, config);
             Meta.resource.Model model = new Meta.resource.ModelStub(server, config);
-            Meta.MetadataIdentifier identifier = new Meta.MetadataIdentifierStub(server, config);
 
             Assert.Equal(new[] { "com.evteto.cis", "com.evteto.vapi" }, component.List());
             var data = component.Get("com.evteto.cis");
@@ -377,7 +376,6 @@ namespace evteto.tests {
             Assert.Equal(new[] { "ACTIVE", "EXPIRED" }, enumeration.Get("com.evteto.cis.session.state").GetValues().ConvertAll(value => value.GetValue()));
             Assert.Equal(new HashSet<string> { "com.evteto.cis.session", "com.evteto.vapi.structure" }, resource.List());
             Assert.Equal(new HashSet<string> { "com.evteto.cis.session.info", "com.evteto.cis.tagging.info" }, model.List("com.evteto.cis.session"));
-            Assert.NotNull(identifier);
 
             Assert.Equal("com.evteto.cis", Sent(M + "component", "get", "component_id"));
             Assert.Equal("com.evteto.cis", Sent(M + "package", "get", "package_id"));

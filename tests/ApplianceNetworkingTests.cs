@@ -44,6 +44,7 @@ namespace evteto.tests {
             domains.Set(new List<string> { "example.com", "lab.example.com" });
             Assert.Equal(new List<string> { "example.com", "lab.example.com" }, domains.List());
             domains.Add("corp.example.com");
+            Assert.Equal(new List<string> { "example.com", "lab.example.com", "corp.example.com" }, domains.List());
             Assert.Equal(new StringValue("corp.example.com"), server.CallsTo(Dns + "domains", "add")[0].Input.GetField("domain"));
 
             Hostname hostname = new HostnameStub(server, config);

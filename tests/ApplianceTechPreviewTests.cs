@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using evteto.appliance.techpreview;
 using evteto.appliance.techpreview.networking;
 using evteto.appliance.techpreview.networking.firewall.addr;
@@ -50,8 +51,8 @@ namespace evteto.tests {
             delete.SetPosition(0);
             delete.SetAll(false);
             inbound.Delete(delete);
-            Assert.Equal(InboundTypes.FirewallRulePolicy.deny, Assert.Single(rules).GetPolicy());
-            Assert.Equal("192.168.1.7", rules[0].GetAddress());
+            Assert.Equal(new[] { "10.0.0.0", "192.168.1.7" }, rules.Select(rule => rule.GetAddress()).OrderBy(address => address));
+            Assert.Equal(InboundTypes.FirewallRulePolicy.deny, rules.Single(rule => rule.GetAddress() == "192.168.1.7").GetPolicy());
             Assert.Equal(new StringValue("allow"), ((StructValue)((ListValue)Sent(Networking + "firewall.addr.inbound", "set", "rules"))[0]).GetField("policy"));
             Assert.Equal(new IntegerValue(0), ((StructValue)Sent(Networking + "firewall.addr.inbound", "delete", "config")).GetField("position"));
 

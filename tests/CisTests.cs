@@ -69,6 +69,7 @@ namespace evteto.tests {
             server.Reply(CategoryId, "list_used_categories", new List<string> { env });
 
             var category = categories.Get(env);
+            Assert.Equal(env, category.GetId());
             Assert.Equal("env", category.GetName());
             Assert.Equal("deployment environment", category.GetDescription());
             Assert.Equal(CategoryModel.Cardinality.SINGLE, category.GetCardinality());

@@ -9,6 +9,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
+using evteto.vcenter.ovf;
 using Xunit;
 
 namespace evteto.tests {
@@ -65,6 +66,22 @@ namespace evteto.tests {
             var refused = Assert.Throws<ArgumentException>(() => new CategoryStub(server, config).Create(spec));
 
             Assert.Contains("name", refused.Message);
+            Assert.Empty(server.Calls);
+        }
+
+        [Fact]
+        public void AStructureInAMapIsValidatedAsInAList() {
+            var mapping = new LibraryItemTypes.StorageGroupMapping();
+            mapping.SetType(LibraryItemTypes.StorageGroupMapping.Type.DATASTORE);
+            var deployment = new LibraryItemTypes.ResourcePoolDeploymentSpec();
+            deployment.SetAcceptAllEULA(true);
+            deployment.SetStorageMappings(new Dictionary<string, LibraryItemTypes.StorageGroupMapping> { { "group1", mapping } });
+            var target = new LibraryItemTypes.DeploymentTarget();
+            target.SetResourcePoolId("resgroup-9");
+
+            var refused = Assert.Throws<ArgumentException>(() => new LibraryItemStub(server, config).Deploy(null, "item-7", target, deployment));
+
+            Assert.Contains("datastore_id", refused.Message);
             Assert.Empty(server.Calls);
         }
 

@@ -129,6 +129,7 @@ namespace evteto.tests {
             var scsiSpec = new ScsiTypes.CreateSpec();
             scsiSpec.SetType(ScsiTypes.Type.PVSCSI);
             string scsiId = scsi.Create(Vm, scsiSpec);
+            Assert.Equal(ScsiTypes.Type.PVSCSI, scsi.Get(Vm, scsiId).Get_Type());
             var sharing = new ScsiTypes.UpdateSpec();
             sharing.SetSharing(ScsiTypes.Sharing.VIRTUAL);
             scsi.Update(Vm, "1000", sharing);

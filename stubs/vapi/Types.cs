@@ -39,6 +39,9 @@ namespace evteto.vapi.bindings.type {
                 case StructType structType: structType.Validate(value); break;
                 case OptionalType optional when value is OptionalValue ov && ov.Value != null: ValidateNested(optional.ElementType, ov.Value); break;
                 case ListType list when value is ListValue lv: foreach (var item in lv) ValidateNested(list.ElementType, item); break;
+                case MapType map when value is ListValue entries:
+                    foreach (var entry in entries.OfType<StructValue>().Where(e => e.HasField("value"))) ValidateNested(map.ValueType, entry.GetField("value"));
+                    break;
             }
         }
     }

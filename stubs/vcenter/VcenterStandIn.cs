@@ -26,6 +26,7 @@ namespace evteto.standin {
 
         private sealed class ServiceState {
             public readonly List<KeyValuePair<string, DataValue>> Resources = new List<KeyValuePair<string, DataValue>>();
+            public readonly HashSet<string> Created = new HashSet<string>();
             public DataValue Singleton;
             public int Counter;
         }
@@ -75,15 +76,19 @@ namespace evteto.standin {
             var fields = input.FieldNames.Select(f => OptionalValue.Unwrap(input.GetField(f))).Where(v => v != null).ToList();
             var key = fields.OfType<StringValue>().FirstOrDefault()?.Value;
             var body = fields.OfType<StructValue>().FirstOrDefault();
+            var segment = serviceId.Substring(serviceId.LastIndexOf('.') + 1).ToLowerInvariant();
             switch (operation) {
                 case "create":
                 case "add": {
-                    var segment = serviceId.Substring(serviceId.LastIndexOf('.') + 1).ToLowerInvariant();
+                    if (operation == "add" && state.Singleton is ListValue items) {
+                        state.Singleton = new ListValue(items.Append((DataValue)body ?? fields.OfType<StringValue>().First()));
+                        return MethodResult.NewResult(VoidValue.Instance);
+                    }
                     var created = new StructValue(body?.Name ?? input.Name);
                     var source = body ?? input;
                     foreach (var field in source.FieldNames) created.SetField(field, source.GetField(field));
                     var newKey = segment + "-" + (++state.Counter);
-                    created.SetField(segment, new StringValue(newKey));
+                    state.Created.Add(newKey);
                     state.Resources.Add(new KeyValuePair<string, DataValue>(newKey, created));
                     return MethodResult.NewResult(new StringValue(newKey));
                 }
@@ -95,7 +100,7 @@ namespace evteto.standin {
                         int index = Find(state, key);
                         if (index < 0) return NotFound(serviceId, key);
                         var resource = state.Resources[index];
-                        if (operation == "get") return MethodResult.NewResult(resource.Value);
+                        if (operation == "get") return MethodResult.NewResult(WithKey(state, resource, "id"));
                         if (operation == "delete") state.Resources.RemoveAt(index);
                         else state.Resources[index] = new KeyValuePair<string, DataValue>(resource.Key, Merge(resource.Value, body));
                         return MethodResult.NewResult(VoidValue.Instance);
@@ -110,7 +115,7 @@ namespace evteto.standin {
                     }
                     break;
                 case "list":
-                    if (state.Resources.Count > 0) return MethodResult.NewResult(new ListValue(state.Resources.Select(r => r.Value)));
+                    if (state.Resources.Count > 0) return MethodResult.NewResult(new ListValue(state.Resources.Select(r => WithKey(state, r, segment))));
                     return MethodResult.NewResult(state.Singleton ?? new ListValue());
             }
             return MethodResult.NewResult(null);
@@ -122,6 +127,14 @@ namespace evteto.standin {
             var wanted = new StringValue(key);
             return state.Resources.FindIndex(r => r.Value is StructValue body &&
                 body.FieldNames.Any(f => wanted.Equals(OptionalValue.Unwrap(body.GetField(f)))));
+        }
+
+        /// <summary>A created record with its key under the field, unless the record holds that field.</summary>
+        private static DataValue WithKey(ServiceState state, KeyValuePair<string, DataValue> resource, string field) {
+            if (!state.Created.Contains(resource.Key) || !(resource.Value is StructValue record) || record.HasField(field)) return resource.Value;
+            var keyed = (StructValue)Copy(record);
+            keyed.SetField(field, new StringValue(resource.Key));
+            return keyed;
         }
 
         private static DataValue Merge(DataValue target, StructValue spec) {
