@@ -22,8 +22,7 @@ namespace evteto.tests {
 
         /// <summary>The string (or set optional string) that the last call of the operation sent in the field.</summary>
         private string Sent(string serviceId, string operation, string field) {
-            var value = server.CallsTo(serviceId, operation).Last().Input.GetField(field);
-            return ((StringValue)(value is OptionalValue optional ? optional.Value : value)).Value;
+            return ((StringValue)OptionalValue.Unwrap(server.CallsTo(serviceId, operation).Last().Input.GetField(field))).Value;
         }
 
         private void ReplyList(string serviceId, params string[] ids) => server.Reply(serviceId, "list", ids.ToList());

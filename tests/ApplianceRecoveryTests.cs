@@ -26,10 +26,7 @@ namespace evteto.tests {
         private readonly VcenterStandIn server = new VcenterStandIn();
         private readonly StubConfiguration config = new StubConfiguration();
 
-        private static string Text(StructValue value, string field) {
-            var data = value.GetField(field);
-            return ((StringValue)(data is OptionalValue optional ? optional.Value : data)).Value;
-        }
+        private static string Text(StructValue value, string field) => ((StringValue)OptionalValue.Unwrap(value.GetField(field))).Value;
 
         private static BackupJobTypes.BackupJobStatus BackupStatus(BackupJobTypes.BackupRestoreProcessState state, long progress) {
             var status = new BackupJobTypes.BackupJobStatus();

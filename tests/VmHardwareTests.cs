@@ -18,10 +18,8 @@ namespace evteto.tests {
         private readonly VcenterStandIn server = new VcenterStandIn();
         private readonly StubConfiguration config = new StubConfiguration();
 
-        private DataValue Sent(string service, string operation, string field) {
-            var value = server.CallsTo(Hw + service, operation)[0].Input.GetField(field);
-            return value is OptionalValue optional ? optional.Value : value;
-        }
+        private DataValue Sent(string service, string operation, string field) =>
+            OptionalValue.Unwrap(server.CallsTo(Hw + service, operation)[0].Input.GetField(field));
 
         /// <summary>Connects, disconnects and deletes the one device of a service: each call sends the device's id, and the device leaves the list.</summary>
         private void ConnectDisconnectDelete(string service, string idField, string id, Action<string, string> connect, Action<string, string> disconnect, Action<string, string> delete, Func<string, int> count) {

@@ -135,7 +135,7 @@ namespace evteto.vapi.bindings {
 
         private static Exception ToException(StructValue error, IEnumerable<IType> errorTypes) {
             var declared = (errorTypes ?? Enumerable.Empty<IType>())
-                .Select(t => t is TypeReferenceImpl reference ? reference.Resolve() : t)
+                .Select(Natives.Resolved)
                 .OfType<StructType>()
                 .FirstOrDefault(t => t.Name == error.Name)
                 ?? StandardError(error.Name)

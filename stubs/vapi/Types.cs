@@ -33,9 +33,14 @@ namespace evteto.vapi.bindings.type {
             return target.IsGenericType ? target.GetGenericArguments()[0] : null;
         }
 
-        public static void ValidateNested(IType type, DataValue value) {
+        /// <summary>The type that a type reference stands for; any other type as it is.</summary>
+        public static IType Resolved(IType type) {
             while (type is TypeReferenceImpl reference) type = reference.Resolve();
-            switch (type) {
+            return type;
+        }
+
+        public static void ValidateNested(IType type, DataValue value) {
+            switch (Resolved(type)) {
                 case StructType structType: structType.Validate(value); break;
                 case OptionalType optional when value is OptionalValue ov && ov.Value != null: ValidateNested(optional.ElementType, ov.Value); break;
                 case ListType list when value is ListValue lv: foreach (var item in lv) ValidateNested(list.ElementType, item); break;

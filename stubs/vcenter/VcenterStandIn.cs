@@ -132,9 +132,9 @@ namespace evteto.standin {
         /// <summary>A created record with its key under the field, unless the record holds that field.</summary>
         private static DataValue WithKey(ServiceState state, KeyValuePair<string, DataValue> resource, string field) {
             if (!state.Created.Contains(resource.Key) || !(resource.Value is StructValue record) || record.HasField(field)) return resource.Value;
-            var keyed = (StructValue)Copy(record);
-            keyed.SetField(field, new StringValue(resource.Key));
-            return keyed;
+            var key = new StructValue(record.Name);
+            key.SetField(field, new StringValue(resource.Key));
+            return Merge(record, key);
         }
 
         private static DataValue Merge(DataValue target, StructValue spec) {

@@ -27,7 +27,7 @@ namespace evteto.standin {
             public string Operation { get; }
             public XElement Body { get; }
             /// <summary>The text of each argument element of that name, in order.</summary>
-            public List<string> Values(string name) => Body.Elements(Vim + name).Select(e => e.Value).ToList();
+            public List<string> Values(string name) => Texts(Body, name);
         }
 
         private sealed class Fault : Exception {
