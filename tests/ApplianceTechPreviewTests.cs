@@ -70,6 +70,11 @@ namespace evteto.tests {
             Assert.Equal("10.0.0.1", v4Read.GetDefaultGateway());
             Assert.Equal(24, Assert.Single(ipv4.List()).GetPrefix());
             Assert.Equal(new ListValue(new[] { new StringValue("eth1") }), Sent(Networking + "ipv4", "renew", "interfaces"));
+            var dhcp = new Ipv4Types.IPv4Config();
+            dhcp.SetInterfaceName("eth1");
+            dhcp.SetMode(Ipv4Types.IPv4Mode.dhcp);
+            ipv4.Set(new List<Ipv4Types.IPv4Config> { dhcp });
+            Assert.Equal(new OptionalValue(null), ((StructValue)((ListValue)server.CallsTo(Networking + "ipv4", "set")[1].Input.GetField("config"))[0]).GetField("prefix"));
 
             Ipv6 ipv6 = new Ipv6Stub(server, config);
             var address = new Ipv6Types.IPv6Address();

@@ -16,9 +16,9 @@ namespace evteto.appliance.techpreview.networking {
             Dictionary<string, evteto.vapi.bindings.type.IType> structFields = new Dictionary<string, evteto.vapi.bindings.type.IType>();
             structFields.Add("interface_name", new evteto.vapi.bindings.type.StringType());
             structFields.Add("mode", new evteto.vapi.bindings.type.EnumType(typeof(Ipv4Types.IPv4Mode)));
-            structFields.Add("address", new evteto.vapi.bindings.type.StringType());
-            structFields.Add("prefix", new evteto.vapi.bindings.type.IntegerType());
-            structFields.Add("default_gateway", new evteto.vapi.bindings.type.StringType());
+            structFields.Add("address", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
+            structFields.Add("prefix", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.IntegerType()));
+            structFields.Add("default_gateway", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
             List<ConstraintValidator> defList = null;
             return new evteto.vapi.bindings.type.StructType("com.evteto.appliance.techpreview.networking.ipv4.I_pv4_config", structFields, typeof(Ipv4Types.IPv4Config), defList, false, null);
         });

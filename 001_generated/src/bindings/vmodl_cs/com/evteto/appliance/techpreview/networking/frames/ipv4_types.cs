@@ -137,7 +137,7 @@ namespace evteto.appliance.techpreview.networking {
                 private string _interface_name;  //Required field
                 private IPv4Mode mode;  //Required field
                 private string address;  //OPTIONAL
-                private long _prefix;
+                private long? _prefix;  //OPTIONAL
                 private string _default_gateway;  //OPTIONAL
 
                 private readonly StructValue __origStructValue;
@@ -193,7 +193,7 @@ namespace evteto.appliance.techpreview.networking {
                 * <a href="http://en.wikipedia.org/wiki/Classless_Inter-Domain_Routing">CIDR</a>
                 */
                 public long GetPrefix() {
-                    return _prefix;
+                    return _prefix.GetValueOrDefault();
                 }
 
                 /**
