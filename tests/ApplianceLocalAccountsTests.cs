@@ -51,6 +51,9 @@ namespace evteto.tests {
             var error = Assert.Throws<NotFound>(() => users.Get("alice"));
             Assert.Contains("alice", error.Message);
             Assert.Equal("bob", Assert.Single(users.List()).GetUsername());
+            users.Add(NewUser("carol", UserTypes.UserRole.operator_, "C4rol!pass"));
+            Assert.Equal(new OptionalValue(new StringValue("operator")), ((StructValue)server.CallsTo(UserId, "add")[2].Input.GetField("config")).GetField("role"));
+            Assert.Equal(UserTypes.UserRole.operator_, users.Get("carol").GetRole());
         }
     }
 }

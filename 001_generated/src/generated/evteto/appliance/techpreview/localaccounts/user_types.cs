@@ -210,7 +210,7 @@ public class UserTypes {
         /**
          * Role to manage summary service operations.
          */
-        public static readonly UserRole operator_ = new UserRole("operator_", UserRole.Values.operator_);
+        public static readonly UserRole operator_ = new UserRole("operator", UserRole.Values.operator_);
         /**
          * Role to create or manage local super admin or admin user accounts.
          */
