@@ -43,7 +43,7 @@ public class UpdateSessionDefinitions {
     // Structure data definition 'com.evteto.content.library.item.update_session.list_operation-input' for input.
     public static System.Lazy<StructType> listInput = new System.Lazy<StructType>(() => {
         Dictionary<string, IType> fields = new Dictionary<string, IType>();
-        fields.Add("library_item_id", new OptionalType(new IdType("com.evteto.content.library.item.UpdateSession")));
+        fields.Add("library_item_id", new OptionalType(new IdType("com.evteto.content.library.Item")));
         List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });

@@ -33,7 +33,7 @@ namespace evteto.content.library.item
 
         public static Lazy<StructType> listInput = new Lazy<StructType>(() => {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
-            fields.Add("library_item_id", new OptionalType(new IdType("com.evteto.content.library.item.DownloadSession")));
+            fields.Add("library_item_id", new OptionalType(new IdType("com.evteto.content.library.Item")));
             return CreateOperationInput(fields);
         });
 
