@@ -27,7 +27,7 @@ namespace evteto.tests {
 
         private void ReplyList(string serviceId, params string[] ids) => server.Reply(serviceId, "list", ids.ToList());
 
-        // J20: component -> packages -> services -> operations, each level with its authentication schemes.
+        // component -> packages -> services -> operations, each level with its authentication schemes.
         private static List<Authn.AuthenticationInfo> Schemes() {
             var basic = new Authn.AuthenticationInfo();
             basic.SetSchemeType(Authn.AuthenticationInfo.SchemeType.SESSIONLESS);
@@ -110,7 +110,7 @@ namespace evteto.tests {
             Assert.Equal("create", Sent(O, "get", "operation_id"));
         }
 
-        // J21: a command with its options and output formats, a namespace with its children.
+        // a command with its options and output formats, a namespace with its children.
         private static Cli.CommandTypes.Identity Command(string path, string name) {
             var identity = new Cli.CommandTypes.Identity();
             identity.SetPath(path);
@@ -204,7 +204,7 @@ namespace evteto.tests {
             Assert.Equal(new StringValue("com.evteto.vapi.metadata"), sent.GetField("path"));
         }
 
-        // J22: component -> packages -> services -> operations, with structures, enumerations, constants, types and metadata.
+        // component -> packages -> services -> operations, with structures, enumerations, constants, types and metadata.
         private static Meta.Type Builtin(Meta.Type.BuiltinType builtin) {
             var type = new Meta.Type();
             type.SetCategory(Meta.Type.Category.BUILTIN);
@@ -385,7 +385,7 @@ namespace evteto.tests {
             Assert.Equal("com.evteto.cis.session", Sent(M + "resource.model", "list", "resource_id"));
         }
 
-        // J23: component -> packages -> services -> operations, with the privileges each needs.
+        // component -> packages -> services -> operations, with the privileges each needs.
         private static Priv.OperationInfo PrivOperation(string name) {
             var info = new[] { "spec.folder", "spec.datastore" }.Select(path => {
                 var privilege = new Priv.PrivilegeInfo();
