@@ -18,7 +18,7 @@ namespace evteto.appliance.health {
         }
 
         public MemTypes.HealthLevel Get()  {
-            return Get((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return Get(null, null);
         }
 
         public MemTypes.HealthLevel Get(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)  {
@@ -29,7 +29,7 @@ namespace evteto.appliance.health {
         }
 
         public global::System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync() {
-            return GetAsync((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return GetAsync(null, null);
         }
 
         public global::System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {

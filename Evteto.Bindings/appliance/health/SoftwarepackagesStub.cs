@@ -18,7 +18,7 @@ namespace evteto.appliance.health {
         }
 
         public SoftwarepackagesTypes.HealthLevel Get()  {
-            return Get((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return Get(null, null);
         }
 
         public SoftwarepackagesTypes.HealthLevel Get(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)  {
@@ -29,7 +29,7 @@ namespace evteto.appliance.health {
         }
 
         public global::System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync() {
-            return GetAsync((Action<Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return GetAsync(null, null);
         }
 
         public global::System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {

@@ -10,30 +10,30 @@ public class RestoreDefinitions {
   public static Lazy< StructType> restoreRequest = new Lazy< StructType>(() => {
         Dictionary<string, IType> fieldDefinitionMap =
             new Dictionary<string, IType> {
-            { "backup_password", (IType) new OptionalType (
+            { "backup_password", new OptionalType (
         
         
         
         new SecretType()
         )}
-,            { "location_type", (IType) new EnumType (
+,            { "location_type", new EnumType (
         
         
         
         typeof(RestoreTypes.LocationType)
         )}
-,            { "location", (IType) new StringType (
+,            { "location", new StringType (
         
         
         
         )}
-,            { "location_user", (IType) new OptionalType (
+,            { "location_user", new OptionalType (
         
         
         
         new StringType()
         )}
-,            { "location_password", (IType) new OptionalType (
+,            { "location_password", new OptionalType (
         
         
         
@@ -51,17 +51,17 @@ public class RestoreDefinitions {
   public static Lazy< StructType> localizableMessage = new Lazy< StructType>(() => {
         Dictionary<string, IType> fieldDefinitionMap =
             new Dictionary<string, IType> {
-            { "id", (IType) new StringType (
+            { "id", new StringType (
         
         
         
         )}
-,            { "default_message", (IType) new StringType (
+,            { "default_message", new StringType (
         
         
         
         )}
-,            { "args", (IType) new ListType (
+,            { "args", new ListType (
         
         
         new StringType()
@@ -80,39 +80,39 @@ public class RestoreDefinitions {
   public static Lazy< StructType> metadata = new Lazy< StructType>(() => {
         Dictionary<string, IType> fieldDefinitionMap =
             new Dictionary<string, IType> {
-            { "timestamp", (IType) new DateTimeType (
+            { "timestamp", new DateTimeType (
         
         
         
         )}
-,            { "parts", (IType) new ListType (
+,            { "parts", new ListType (
         
         
         new StringType()
         
         
         )}
-,            { "version", (IType) new StringType (
+,            { "version", new StringType (
         
         
         
         )}
-,            { "boxname", (IType) new StringType (
+,            { "boxname", new StringType (
         
         
         
         )}
-,            { "comment", (IType) new StringType (
+,            { "comment", new StringType (
         
         
         
         )}
-,            { "applicable", (IType) new BooleanType (
+,            { "applicable", new BooleanType (
         
         
         
         )}
-,            { "messages", (IType) new ListType (
+,            { "messages", new ListType (
         
         
         new TypeReferenceImpl(new Lazy<IType>(() => localizableMessage.Value))
@@ -131,7 +131,7 @@ public class RestoreDefinitions {
   public static Lazy< StructType> validateInput = new Lazy< StructType>(() => {
         Dictionary<string, IType> fieldDefinitionMap =
             new Dictionary<string, IType> {
-            { "piece", (IType) new TypeReferenceImpl(new Lazy<IType>(() => restoreRequest.Value))}
+            { "piece", new TypeReferenceImpl(new Lazy<IType>(() => restoreRequest.Value))}
 
         };
         List<ConstraintValidator> structValidators = null;

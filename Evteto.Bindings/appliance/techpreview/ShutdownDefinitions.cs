@@ -33,10 +33,10 @@ public class ShutdownDefinitions {
         return new StructType("com.evteto.appliance.techpreview.shutdown.shutdown_config", structFields, typeof(ShutdownTypes.ShutdownConfig), validators, false, null);
 	};
     public static Lazy<StructType> shutdownGetConfig = new Lazy<StructType>(() => {
-        return (StructType) shutdownGetConfigFactory.Invoke();
+        return shutdownGetConfigFactory.Invoke();
 	});
     public static Lazy<StructType> shutdownConfig = new Lazy<StructType>(() => {
-        return (StructType) shutdownConfigFactory.Invoke();
+        return shutdownConfigFactory.Invoke();
 	});
     private static Func<StructType> cancelInputFactory = () => {
         Dictionary<String, IType> structFields = new Dictionary<String, IType>();
@@ -77,28 +77,28 @@ public class ShutdownDefinitions {
         return new TypeReferenceImpl(new Lazy<IType>(() => shutdownGetConfig.Value));
 	};
     public static Lazy<StructType> cancelInput = new Lazy<StructType>(() => {
-        return (StructType) cancelInputFactory.Invoke();
+        return cancelInputFactory.Invoke();
 	});
     public static Lazy<IType> cancelOutput = new Lazy<IType>(() => {
-        return (IType) cancelOutputFactory.Invoke();
+        return cancelOutputFactory.Invoke();
 	});
     public static Lazy<StructType> poweroffInput = new Lazy<StructType>(() => {
-        return (StructType) poweroffInputFactory.Invoke();
+        return poweroffInputFactory.Invoke();
 	});
     public static Lazy<IType> poweroffOutput = new Lazy<IType>(() => {
-        return (IType) poweroffOutputFactory.Invoke();
+        return poweroffOutputFactory.Invoke();
 	});
     public static Lazy<StructType> rebootInput = new Lazy<StructType>(() => {
-        return (StructType) rebootInputFactory.Invoke();
+        return rebootInputFactory.Invoke();
 	});
     public static Lazy<IType> rebootOutput = new Lazy<IType>(() => {
-        return (IType) rebootOutputFactory.Invoke();
+        return rebootOutputFactory.Invoke();
 	});
     public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
-        return (StructType) getInputFactory.Invoke();
+        return getInputFactory.Invoke();
 	});
     public static Lazy<IType> get_Output = new Lazy<IType>(() => {
-        return (IType) getOutputFactory.Invoke();
+        return getOutputFactory.Invoke();
 	});
 }
 }

@@ -51,7 +51,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public void Cancel() {
-        Cancel((System.Action<Progress>) null,  null);
+        Cancel(null,  null);
     }
 
     public void Cancel(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -63,7 +63,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task CancelAsync() {
-        return CancelAsync((System.Action<Progress>) null,  null);
+        return CancelAsync(null,  null);
     }
 
     public System.Threading.Tasks.Task CancelAsync(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -75,7 +75,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public void Poweroff(ShutdownTypes.ShutdownConfig config) {
-        Poweroff(config, (System.Action<Progress>) null,  null);
+        Poweroff(config, null,  null);
     }
 
     public void Poweroff(ShutdownTypes.ShutdownConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -88,7 +88,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task PoweroffAsync(ShutdownTypes.ShutdownConfig config) {
-        return PoweroffAsync(config, (System.Action<Progress>) null,  null);
+        return PoweroffAsync(config, null,  null);
     }
 
     public System.Threading.Tasks.Task PoweroffAsync(ShutdownTypes.ShutdownConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -101,7 +101,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public void Reboot(ShutdownTypes.ShutdownConfig config) {
-        Reboot(config, (System.Action<Progress>) null,  null);
+        Reboot(config, null,  null);
     }
 
     public void Reboot(ShutdownTypes.ShutdownConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -114,7 +114,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task RebootAsync(ShutdownTypes.ShutdownConfig config) {
-        return RebootAsync(config, (System.Action<Progress>) null,  null);
+        return RebootAsync(config, null,  null);
     }
 
     public System.Threading.Tasks.Task RebootAsync(ShutdownTypes.ShutdownConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -127,7 +127,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public ShutdownTypes.ShutdownGetConfig Get() {
-        return Get((System.Action<Progress>) null,  null);
+        return Get(null,  null);
     }
 
     public ShutdownTypes.ShutdownGetConfig Get(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -140,7 +140,7 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task<ShutdownTypes.ShutdownGetConfig> GetAsync() {
-        return GetAsync((System.Action<Progress>) null,  null);
+        return GetAsync(null,  null);
     }
 
     public System.Threading.Tasks.Task<ShutdownTypes.ShutdownGetConfig> GetAsync(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {

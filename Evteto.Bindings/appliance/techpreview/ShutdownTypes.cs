@@ -100,7 +100,7 @@ public class ShutdownTypes {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure) this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {
@@ -181,7 +181,7 @@ public class ShutdownTypes {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure) this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

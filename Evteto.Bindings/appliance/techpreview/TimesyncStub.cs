@@ -35,7 +35,7 @@ public class TimesyncStub : evteto.vapi.bindings.Stub, Timesync, evteto.vapi.bin
     }
 
     public void Set(TimesyncTypes.TimeSyncConfig config) {
-        Set(config, (System.Action<Progress>) null,  null);
+        Set(config, null,  null);
     }
 
     public void Set(TimesyncTypes.TimeSyncConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -48,7 +48,7 @@ public class TimesyncStub : evteto.vapi.bindings.Stub, Timesync, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task SetAsync(TimesyncTypes.TimeSyncConfig config) {
-        return SetAsync(config, (System.Action<Progress>) null,  null);
+        return SetAsync(config, null,  null);
     }
 
     public System.Threading.Tasks.Task SetAsync(TimesyncTypes.TimeSyncConfig config, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -61,7 +61,7 @@ public class TimesyncStub : evteto.vapi.bindings.Stub, Timesync, evteto.vapi.bin
     }
 
     public TimesyncTypes.TimeSyncConfig Get() {
-        return Get((System.Action<Progress>) null,  null);
+        return Get(null,  null);
     }
 
     public TimesyncTypes.TimeSyncConfig Get(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -74,7 +74,7 @@ public class TimesyncStub : evteto.vapi.bindings.Stub, Timesync, evteto.vapi.bin
     }
 
     public System.Threading.Tasks.Task<TimesyncTypes.TimeSyncConfig> GetAsync() {
-        return GetAsync((System.Action<Progress>) null,  null);
+        return GetAsync(null,  null);
     }
 
     public System.Threading.Tasks.Task<TimesyncTypes.TimeSyncConfig> GetAsync(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {

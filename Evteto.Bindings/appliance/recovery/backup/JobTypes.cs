@@ -262,9 +262,9 @@ namespace evteto.appliance.recovery.backup {
         bindings framework code
              */
     public StructValue _GetDataValue() {
-                __origStructValue.SetField("id", BindingsUtil.ToDataValue((System.Object) id, _GetType().GetField("id")));
-                __origStructValue.SetField("default_message", BindingsUtil.ToDataValue((System.Object) defaultMessage, _GetType().GetField("default_message")));
-                __origStructValue.SetField("args", BindingsUtil.ToDataValue((System.Object) args, _GetType().GetField("args")));
+                __origStructValue.SetField("id", BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+                __origStructValue.SetField("default_message", BindingsUtil.ToDataValue(defaultMessage, _GetType().GetField("default_message")));
+                __origStructValue.SetField("args", BindingsUtil.ToDataValue(args, _GetType().GetField("args")));
                 return __origStructValue;
             }
 
@@ -272,7 +272,7 @@ namespace evteto.appliance.recovery.backup {
              * Validates that all the required elements are set in the structure
              */
     public void _Validate() {
-                ((StructType) this._GetType()).Validate(this._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             /**
@@ -350,8 +350,8 @@ namespace evteto.appliance.recovery.backup {
         bindings framework code
              */
     public StructValue _GetDataValue() {
-                __origStructValue.SetField("status", BindingsUtil.ToDataValue((System.Object) status, _GetType().GetField("status")));
-                __origStructValue.SetField("messages", BindingsUtil.ToDataValue((System.Object) messages, _GetType().GetField("messages")));
+                __origStructValue.SetField("status", BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
+                __origStructValue.SetField("messages", BindingsUtil.ToDataValue(messages, _GetType().GetField("messages")));
                 return __origStructValue;
             }
 
@@ -359,7 +359,7 @@ namespace evteto.appliance.recovery.backup {
              * Validates that all the required elements are set in the structure
              */
     public void _Validate() {
-                ((StructType) this._GetType()).Validate(this._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             /**
@@ -534,13 +534,13 @@ namespace evteto.appliance.recovery.backup {
         bindings framework code
              */
     public StructValue _GetDataValue() {
-                __origStructValue.SetField("parts", BindingsUtil.ToDataValue((System.Object) parts, _GetType().GetField("parts")));
-                __origStructValue.SetField("backup_password", BindingsUtil.ToDataValue((System.Object) backupPassword, _GetType().GetField("backup_password")));
-                __origStructValue.SetField("location_type", BindingsUtil.ToDataValue((System.Object) locationType, _GetType().GetField("location_type")));
-                __origStructValue.SetField("location", BindingsUtil.ToDataValue((System.Object) location, _GetType().GetField("location")));
-                __origStructValue.SetField("location_user", BindingsUtil.ToDataValue((System.Object) locationUser, _GetType().GetField("location_user")));
-                __origStructValue.SetField("location_password", BindingsUtil.ToDataValue((System.Object) locationPassword, _GetType().GetField("location_password")));
-                __origStructValue.SetField("comment", BindingsUtil.ToDataValue((System.Object) comment, _GetType().GetField("comment")));
+                __origStructValue.SetField("parts", BindingsUtil.ToDataValue(parts, _GetType().GetField("parts")));
+                __origStructValue.SetField("backup_password", BindingsUtil.ToDataValue(backupPassword, _GetType().GetField("backup_password")));
+                __origStructValue.SetField("location_type", BindingsUtil.ToDataValue(locationType, _GetType().GetField("location_type")));
+                __origStructValue.SetField("location", BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
+                __origStructValue.SetField("location_user", BindingsUtil.ToDataValue(locationUser, _GetType().GetField("location_user")));
+                __origStructValue.SetField("location_password", BindingsUtil.ToDataValue(locationPassword, _GetType().GetField("location_password")));
+                __origStructValue.SetField("comment", BindingsUtil.ToDataValue(comment, _GetType().GetField("comment")));
                 return __origStructValue;
             }
 
@@ -548,7 +548,7 @@ namespace evteto.appliance.recovery.backup {
              * Validates that all the required elements are set in the structure
              */
     public void _Validate() {
-                ((StructType) this._GetType()).Validate(this._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             /**
@@ -662,12 +662,12 @@ namespace evteto.appliance.recovery.backup {
         bindings framework code
              */
     public StructValue _GetDataValue() {
-                __origStructValue.SetField("id", BindingsUtil.ToDataValue((System.Object) id, _GetType().GetField("id")));
-                __origStructValue.SetField("state", BindingsUtil.ToDataValue((System.Object) state, _GetType().GetField("state")));
-                __origStructValue.SetField("messages", BindingsUtil.ToDataValue((System.Object) messages, _GetType().GetField("messages")));
-                __origStructValue.SetField("progress", BindingsUtil.ToDataValue((System.Object) progress, _GetType().GetField("progress")));
-                __origStructValue.SetField("start_time", BindingsUtil.ToDataValue((System.Object) startTime, _GetType().GetField("start_time")));
-                __origStructValue.SetField("end_time", BindingsUtil.ToDataValue((System.Object) endTime, _GetType().GetField("end_time")));
+                __origStructValue.SetField("id", BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+                __origStructValue.SetField("state", BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+                __origStructValue.SetField("messages", BindingsUtil.ToDataValue(messages, _GetType().GetField("messages")));
+                __origStructValue.SetField("progress", BindingsUtil.ToDataValue(progress, _GetType().GetField("progress")));
+                __origStructValue.SetField("start_time", BindingsUtil.ToDataValue(startTime, _GetType().GetField("start_time")));
+                __origStructValue.SetField("end_time", BindingsUtil.ToDataValue(endTime, _GetType().GetField("end_time")));
                 return __origStructValue;
             }
 
@@ -675,7 +675,7 @@ namespace evteto.appliance.recovery.backup {
              * Validates that all the required elements are set in the structure
              */
     public void _Validate() {
-                ((StructType) this._GetType()).Validate(this._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             /**
@@ -724,7 +724,7 @@ namespace evteto.appliance.recovery.backup {
                     fields.Add("default_message", new StringType());
                     fields.Add("args", new ListType(new StringType()));
                     List<ConstraintValidator> validators = null;
-                    return new StructType("com.evteto.appliance.recovery.backup.parts.localizable_message", fields, typeof(PartsTypes.LocalizableMessage), validators, false, (List<string>) null);
+                    return new StructType("com.evteto.appliance.recovery.backup.parts.localizable_message", fields, typeof(PartsTypes.LocalizableMessage), validators, false, null);
                 });
         public static Lazy<StructType> part = 
                 new Lazy<StructType>(() => {
@@ -737,13 +737,13 @@ namespace evteto.appliance.recovery.backup {
                     fields.Add("selected_by_default", new BooleanType());
                     fields.Add("optional", new BooleanType());
                     List<ConstraintValidator> validators = null;
-                    return new StructType("com.evteto.appliance.recovery.backup.parts.part", fields, typeof(PartsTypes.Part), validators, false, (List<string>) null);
+                    return new StructType("com.evteto.appliance.recovery.backup.parts.part", fields, typeof(PartsTypes.Part), validators, false, null);
                 });
         public static Lazy<StructType> listInput = 
                 new Lazy<StructType>(() => {
                     var fields = new Dictionary<string, IType>();
                     List<ConstraintValidator> validators = null;
-                    return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+                    return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
                 });
         public static Lazy<IType> listOutput = 
                 new Lazy<IType>(() => {
@@ -755,7 +755,7 @@ namespace evteto.appliance.recovery.backup {
                     var fields = new Dictionary<string, IType>();
                     fields.Add("id", new IdType("com.evteto.appliance.recovery.backup.parts"));
                     List<ConstraintValidator> validators = null;
-                    return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+                    return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
                 });
         public static Lazy<IType> get_Output = 
                 new Lazy<IType>(() => {

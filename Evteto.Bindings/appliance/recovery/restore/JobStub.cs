@@ -20,7 +20,7 @@ namespace restore {
         }
 
         public JobTypes.ReturnResult Cancel() {
-            return Cancel((Action<Progress>) null, (InvocationConfig) null);
+            return Cancel(null, null);
         }
 
         public JobTypes.ReturnResult Cancel(Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -31,7 +31,7 @@ namespace restore {
         }
 
         public Task<JobTypes.ReturnResult> CancelAsync() {
-            return CancelAsync((Action<Progress>) null, (InvocationConfig) null);
+            return CancelAsync(null, null);
         }
 
         public Task<JobTypes.ReturnResult> CancelAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -40,7 +40,7 @@ namespace restore {
         }
 
         public JobTypes.RestoreJobStatus Create(JobTypes.RestoreRequest piece) {
-            return Create(piece, (Action<Progress>) null, (InvocationConfig) null);
+            return Create(piece, null, null);
         }
 
         public JobTypes.RestoreJobStatus Create(JobTypes.RestoreRequest piece, Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -52,7 +52,7 @@ namespace restore {
         }
 
         public Task<JobTypes.RestoreJobStatus> CreateAsync(JobTypes.RestoreRequest piece) {
-            return CreateAsync(piece, (Action<Progress>) null, (InvocationConfig) null);
+            return CreateAsync(piece, null, null);
         }
 
         public Task<JobTypes.RestoreJobStatus> CreateAsync(JobTypes.RestoreRequest piece, Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -62,7 +62,7 @@ namespace restore {
         }
 
         public JobTypes.RestoreJobStatus Get() {
-            return Get((Action<Progress>) null, (InvocationConfig) null);
+            return Get(null, null);
         }
 
         public JobTypes.RestoreJobStatus Get(Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -73,7 +73,7 @@ namespace restore {
         }
 
         public Task<JobTypes.RestoreJobStatus> GetAsync() {
-            return GetAsync((Action<Progress>) null, (InvocationConfig) null);
+            return GetAsync(null, null);
         }
 
         public Task<JobTypes.RestoreJobStatus> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {

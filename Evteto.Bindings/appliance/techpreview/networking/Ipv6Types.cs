@@ -367,10 +367,10 @@ namespace evteto.appliance.techpreview.networking {
             // so ApiPlatform can use the value.
             public StructValue _GetDataValue() {
                 // Update the original data value with new values
-                this.__origStructValue.SetField("address", BindingsUtil.ToDataValue((object) this.address, this._GetType().GetField("address")));
-                this.__origStructValue.SetField("prefix", BindingsUtil.ToDataValue((object) this.prefix, this._GetType().GetField("prefix")));
-                this.__origStructValue.SetField("origin", BindingsUtil.ToDataValue((object) this.origin, this._GetType().GetField("origin")));
-                this.__origStructValue.SetField("status", BindingsUtil.ToDataValue((object) this.status, this._GetType().GetField("status")));
+                this.__origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, this._GetType().GetField("address")));
+                this.__origStructValue.SetField("prefix", BindingsUtil.ToDataValue(this.prefix, this._GetType().GetField("prefix")));
+                this.__origStructValue.SetField("origin", BindingsUtil.ToDataValue(this.origin, this._GetType().GetField("origin")));
+                this.__origStructValue.SetField("status", BindingsUtil.ToDataValue(this.status, this._GetType().GetField("status")));
                 return this.__origStructValue;
             }
 
@@ -567,12 +567,12 @@ namespace evteto.appliance.techpreview.networking {
             // so ApiPlatform can use the value.
             public StructValue _GetDataValue() {
                 // Update the original data value with new values
-                this.__origStructValue.SetField("interface_name", BindingsUtil.ToDataValue((object) this.interfaceName, this._GetType().GetField("interface_name")));
-                this.__origStructValue.SetField("dhcp", BindingsUtil.ToDataValue((object) this.dhcp, this._GetType().GetField("dhcp")));
-                this.__origStructValue.SetField("autoconf", BindingsUtil.ToDataValue((object) this.autoconf, this._GetType().GetField("autoconf")));
-                this.__origStructValue.SetField("addresses", BindingsUtil.ToDataValue((object) this.addresses, this._GetType().GetField("addresses")));
-                this.__origStructValue.SetField("default_gateway", BindingsUtil.ToDataValue((object) this.defaultGateway, this._GetType().GetField("default_gateway")));
-                this.__origStructValue.SetField("updateable", BindingsUtil.ToDataValue((object) this.updateable, this._GetType().GetField("updateable")));
+                this.__origStructValue.SetField("interface_name", BindingsUtil.ToDataValue(this.interfaceName, this._GetType().GetField("interface_name")));
+                this.__origStructValue.SetField("dhcp", BindingsUtil.ToDataValue(this.dhcp, this._GetType().GetField("dhcp")));
+                this.__origStructValue.SetField("autoconf", BindingsUtil.ToDataValue(this.autoconf, this._GetType().GetField("autoconf")));
+                this.__origStructValue.SetField("addresses", BindingsUtil.ToDataValue(this.addresses, this._GetType().GetField("addresses")));
+                this.__origStructValue.SetField("default_gateway", BindingsUtil.ToDataValue(this.defaultGateway, this._GetType().GetField("default_gateway")));
+                this.__origStructValue.SetField("updateable", BindingsUtil.ToDataValue(this.updateable, this._GetType().GetField("updateable")));
                 return this.__origStructValue;
             }
 
@@ -698,8 +698,8 @@ namespace evteto.appliance.techpreview.networking {
             // so ApiPlatform can use the value.
             public StructValue _GetDataValue() {
                 // Update the original data value with new values
-                this.__origStructValue.SetField("address", BindingsUtil.ToDataValue((object) this.address, this._GetType().GetField("address")));
-                this.__origStructValue.SetField("prefix", BindingsUtil.ToDataValue((object) this.prefix, this._GetType().GetField("prefix")));
+                this.__origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, this._GetType().GetField("address")));
+                this.__origStructValue.SetField("prefix", BindingsUtil.ToDataValue(this.prefix, this._GetType().GetField("prefix")));
                 return this.__origStructValue;
             }
 
@@ -878,11 +878,11 @@ namespace evteto.appliance.techpreview.networking {
             // so ApiPlatform can use the value.
             public StructValue _GetDataValue() {
                 // Update the original data value with new values
-                this.__origStructValue.SetField("interface_name", BindingsUtil.ToDataValue((object) this.interfaceName, this._GetType().GetField("interface_name")));
-                this.__origStructValue.SetField("dhcp", BindingsUtil.ToDataValue((object) this.dhcp, this._GetType().GetField("dhcp")));
-                this.__origStructValue.SetField("autoconf", BindingsUtil.ToDataValue((object) this.autoconf, this._GetType().GetField("autoconf")));
-                this.__origStructValue.SetField("addresses", BindingsUtil.ToDataValue((object) this.addresses, this._GetType().GetField("addresses")));
-                this.__origStructValue.SetField("default_gateway", BindingsUtil.ToDataValue((object) this.defaultGateway, this._GetType().GetField("default_gateway")));
+                this.__origStructValue.SetField("interface_name", BindingsUtil.ToDataValue(this.interfaceName, this._GetType().GetField("interface_name")));
+                this.__origStructValue.SetField("dhcp", BindingsUtil.ToDataValue(this.dhcp, this._GetType().GetField("dhcp")));
+                this.__origStructValue.SetField("autoconf", BindingsUtil.ToDataValue(this.autoconf, this._GetType().GetField("autoconf")));
+                this.__origStructValue.SetField("addresses", BindingsUtil.ToDataValue(this.addresses, this._GetType().GetField("addresses")));
+                this.__origStructValue.SetField("default_gateway", BindingsUtil.ToDataValue(this.defaultGateway, this._GetType().GetField("default_gateway")));
                 return this.__origStructValue;
             }
 

@@ -29,7 +29,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public ProxyTypes.TestStatusInfo Test(ProxyTypes.ProxyConfigTest config, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.testInput.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.testInput.Value, converter);
         input_value.AddStructField("config", config);
         ProxyTypes.TestStatusInfo result = null;
     
@@ -46,7 +46,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public System.Threading.Tasks.Task<ProxyTypes.TestStatusInfo> TestAsync(ProxyTypes.ProxyConfigTest config, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.testInput.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.testInput.Value, converter);
         input_value.AddStructField("config", config);
         return InvokeMethodAsync<ProxyTypes.TestStatusInfo>(new MethodIdentifier(interfaceId, "test"), input_value, ProxyDefinitions.testInput.Value, ProxyDefinitions.testOutput.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
@@ -59,7 +59,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public void Set(ProxyTypes.ProxyConfigMultiple config, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.set_Input.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.set_Input.Value, converter);
         input_value.AddStructField("config", config);
         InvokeMethod<System.Object>(new MethodIdentifier(interfaceId, "set"), input_value, ProxyDefinitions.set_Input.Value, ProxyDefinitions.set_Output.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
@@ -73,7 +73,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public System.Threading.Tasks.Task SetAsync(ProxyTypes.ProxyConfigMultiple config, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.set_Input.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.set_Input.Value, converter);
         input_value.AddStructField("config", config);
         return InvokeMethodAsync<System.Object>(new MethodIdentifier(interfaceId, "set"), input_value, ProxyDefinitions.set_Input.Value, ProxyDefinitions.set_Output.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
@@ -86,7 +86,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public void Delete(ProxyTypes.ProxyProtocol protocol, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.deleteInput.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.deleteInput.Value, converter);
         input_value.AddStructField("protocol", protocol);
         InvokeMethod<System.Object>(new MethodIdentifier(interfaceId, "delete"), input_value, ProxyDefinitions.deleteInput.Value, ProxyDefinitions.deleteOutput.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
@@ -100,7 +100,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public System.Threading.Tasks.Task DeleteAsync(ProxyTypes.ProxyProtocol protocol, Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.deleteInput.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.deleteInput.Value, converter);
         input_value.AddStructField("protocol", protocol);
         return InvokeMethodAsync<System.Object>(new MethodIdentifier(interfaceId, "delete"), input_value, ProxyDefinitions.deleteInput.Value, ProxyDefinitions.deleteOutput.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
@@ -113,7 +113,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public ProxyTypes.ProxyConfigMultiple Get(Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.get_Input.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.get_Input.Value, converter);
         ProxyTypes.ProxyConfigMultiple result = null;
     
         result = InvokeMethod<ProxyTypes.ProxyConfigMultiple>(new MethodIdentifier(interfaceId, "get"), input_value, ProxyDefinitions.get_Input.Value, ProxyDefinitions.get_Output.Value, new List<IType>() { 
@@ -129,7 +129,7 @@ public class ProxyStub : evteto.vapi.bindings.Stub, Proxy, evteto.vapi.bindings.
 
     public System.Threading.Tasks.Task<ProxyTypes.ProxyConfigMultiple> GetAsync(Action<evteto.vapi.std.Progress> _progress,
                       evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-        var input_value = new StructValueBuilder(ProxyDefinitions.get_Input.Value as StructType, converter);
+        var input_value = new StructValueBuilder(ProxyDefinitions.get_Input.Value, converter);
         return InvokeMethodAsync<ProxyTypes.ProxyConfigMultiple>(new MethodIdentifier(interfaceId, "get"), input_value, ProxyDefinitions.get_Input.Value, ProxyDefinitions.get_Output.Value, new List<IType>() { 
             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
             }, _invocationConfig, _progress);

@@ -760,7 +760,7 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// </returns>
     public NtpTypes.TestStatusInfo Test(List<String> servers, Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
-            NtpDefinitions.testInput.Value as VapiBindings.type.StructType, converter);
+            NtpDefinitions.testInput.Value, converter);
         _ASfb.AddStructField("servers", servers);
         NtpTypes.TestStatusInfo result = null;
         result = base.InvokeMethod<NtpTypes.TestStatusInfo>(
@@ -806,7 +806,7 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// </returns>
     public Task<NtpTypes.TestStatusInfo> TestAsync(List<String> servers, Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
-            NtpDefinitions.testInput.Value as VapiBindings.type.StructType, converter);
+            NtpDefinitions.testInput.Value, converter);
         _ASfb.AddStructField("servers", servers);
         return base.InvokeMethodAsync<NtpTypes.TestStatusInfo>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "test"),
@@ -846,7 +846,7 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// </returns>
     public NtpTypes.NTPConfig Get(Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
-            NtpDefinitions.get_Input.Value as VapiBindings.type.StructType, converter);
+            NtpDefinitions.get_Input.Value, converter);
         NtpTypes.NTPConfig result = null;
         result = base.InvokeMethod<NtpTypes.NTPConfig>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
@@ -888,7 +888,7 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// </returns>
     public Task<NtpTypes.NTPConfig> GetAsync(Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
-            NtpDefinitions.get_Input.Value as VapiBindings.type.StructType, converter);
+            NtpDefinitions.get_Input.Value, converter);
         return base.InvokeMethodAsync<NtpTypes.NTPConfig>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
              _ASfb, NtpDefinitions.get_Input.Value, NtpDefinitions.get_Output.Value,
