@@ -15,8 +15,7 @@ namespace evteto.appliance.health {
             new Lazy<StructType>(() => {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 List<ConstraintValidator> validators = null;
-                var structType = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-                return structType;
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
         public static readonly Lazy<IType> get_Output =

@@ -11,14 +11,13 @@ namespace evteto.appliance.techpreview {
                     new evteto.vapi.bindings.type.EnumType(
                         typeof(ServicesTypes.ServiceOps)))}
             };
-            var structDef = new evteto.vapi.bindings.type.StructType(
+            return new evteto.vapi.bindings.type.StructType(
                 "com.evteto.appliance.techpreview.services.service_info",
                 fieldDefinitions,
                 typeof(ServicesTypes.ServiceInfo),
                 null,
                 false,
                 null);
-            return structDef;
         });
         public static System.Lazy<evteto.vapi.bindings.type.StructType> controlInput = new System.Lazy<evteto.vapi.bindings.type.StructType>(() =>{
             var fieldDefinitions = new Dictionary<string, evteto.vapi.bindings.type.IType> {
@@ -27,27 +26,25 @@ namespace evteto.appliance.techpreview {
                 {"name", new evteto.vapi.bindings.type.StringType() },
                 {"timeout", new evteto.vapi.bindings.type.IntegerType() }
             };
-            var structDef = new evteto.vapi.bindings.type.StructType(
+            return new evteto.vapi.bindings.type.StructType(
                 "operation-input",
                 fieldDefinitions,
                 typeof(evteto.vapi.data.StructValue),
                 null,
                 false,
                 null);
-            return structDef;
         });
         public static System.Lazy<evteto.vapi.bindings.type.IType> controlOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
         public static System.Lazy<evteto.vapi.bindings.type.StructType> listInput = new System.Lazy<evteto.vapi.bindings.type.StructType>(() =>{
             var fieldDefinitions = new Dictionary<string, evteto.vapi.bindings.type.IType> {
             };
-            var structDef = new evteto.vapi.bindings.type.StructType(
+            return new evteto.vapi.bindings.type.StructType(
                 "operation-input",
                 fieldDefinitions,
                 typeof(evteto.vapi.data.StructValue),
                 null,
                 false,
                 null);
-            return structDef;
         });
         public static System.Lazy<evteto.vapi.bindings.type.IType> listOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.ListType(
             new evteto.vapi.bindings.type.TypeReferenceImpl(
@@ -57,14 +54,13 @@ namespace evteto.appliance.techpreview {
                 {"name", new evteto.vapi.bindings.type.StringType() },
                 {"timeout", new evteto.vapi.bindings.type.IntegerType() }
             };
-            var structDef = new evteto.vapi.bindings.type.StructType(
+            return new evteto.vapi.bindings.type.StructType(
                 "operation-input",
                 fieldDefinitions,
                 typeof(evteto.vapi.data.StructValue),
                 null,
                 false,
                 null);
-            return structDef;
         });
         public static System.Lazy<evteto.vapi.bindings.type.IType> stopOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
         public static System.Lazy<evteto.vapi.bindings.type.StructType> restartInput = new System.Lazy<evteto.vapi.bindings.type.StructType>(() =>{
@@ -72,14 +68,13 @@ namespace evteto.appliance.techpreview {
                 {"name", new evteto.vapi.bindings.type.StringType() },
                 {"timeout", new evteto.vapi.bindings.type.IntegerType() }
             };
-            var structDef = new evteto.vapi.bindings.type.StructType(
+            return new evteto.vapi.bindings.type.StructType(
                 "operation-input",
                 fieldDefinitions,
                 typeof(evteto.vapi.data.StructValue),
                 null,
                 false,
                 null);
-            return structDef;
         });
         public static System.Lazy<evteto.vapi.bindings.type.IType> restartOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
     }

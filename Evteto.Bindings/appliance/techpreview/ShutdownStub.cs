@@ -132,11 +132,10 @@ public class ShutdownStub : evteto.vapi.bindings.Stub, Shutdown, evteto.vapi.bin
 
     public ShutdownTypes.ShutdownGetConfig Get(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         StructValueBuilder _inputValue = new StructValueBuilder(ShutdownDefinitions.get_Input.Value, this.converter);
-        ShutdownTypes.ShutdownGetConfig _returnValue = InvokeMethod<ShutdownTypes.ShutdownGetConfig>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, ShutdownDefinitions.get_Input.Value, ShutdownDefinitions.get_Output.Value, new List<IType>() {
+        return InvokeMethod<ShutdownTypes.ShutdownGetConfig>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, ShutdownDefinitions.get_Input.Value, ShutdownDefinitions.get_Output.Value, new List<IType>() {
             // com.evteto.vapi.std.errors.error
             new TypeReferenceImpl(new Lazy<IType>(getErrorType))
         },  _invocationConfig, _progress);
-        return _returnValue;
     }
 
     public System.Threading.Tasks.Task<ShutdownTypes.ShutdownGetConfig> GetAsync() {

@@ -66,11 +66,10 @@ public class TimesyncStub : evteto.vapi.bindings.Stub, Timesync, evteto.vapi.bin
 
     public TimesyncTypes.TimeSyncConfig Get(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         StructValueBuilder _inputValue = new StructValueBuilder(TimesyncDefinitions.get_Input.Value, this.converter);
-        TimesyncTypes.TimeSyncConfig _returnValue = InvokeMethod<TimesyncTypes.TimeSyncConfig>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, TimesyncDefinitions.get_Input.Value, TimesyncDefinitions.get_Output.Value, new List<IType>() {
+        return InvokeMethod<TimesyncTypes.TimeSyncConfig>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, TimesyncDefinitions.get_Input.Value, TimesyncDefinitions.get_Output.Value, new List<IType>() {
             // com.evteto.vapi.std.errors.error
             new TypeReferenceImpl(new Lazy<IType>(getErrorType))
         },  _invocationConfig, _progress);
-        return _returnValue;
     }
 
     public System.Threading.Tasks.Task<TimesyncTypes.TimeSyncConfig> GetAsync() {

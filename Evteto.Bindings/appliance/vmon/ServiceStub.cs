@@ -24,8 +24,7 @@ namespace evteto.appliance.vmon
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.startInput.Value, converter);
             _input.AddStructField("service", service);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            System.Threading.Tasks.Task<object> _responseTask = InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "start"), _input, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "start"), _input, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public void Stop(string service)
         {
@@ -47,8 +46,7 @@ namespace evteto.appliance.vmon
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.stopInput.Value, converter);
             _input.AddStructField("service", service);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))};
-            System.Threading.Tasks.Task<object> _responseTask = InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "stop"), _input, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "stop"), _input, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public void Restart(string service)
         {
@@ -70,8 +68,7 @@ namespace evteto.appliance.vmon
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.restartInput.Value, converter);
             _input.AddStructField("service", service);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            System.Threading.Tasks.Task<object> _responseTask = InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "restart"), _input, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "restart"), _input, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public ServiceTypes.Info Get(string service)
         {
@@ -82,8 +79,7 @@ namespace evteto.appliance.vmon
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.get_Input.Value, converter);
             _input.AddStructField("service", service);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            ServiceTypes.Info _response = InvokeMethod<ServiceTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _input, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _response;
+            return InvokeMethod<ServiceTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _input, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<ServiceTypes.Info> GetAsync(string service)
         {
@@ -94,8 +90,7 @@ namespace evteto.appliance.vmon
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.get_Input.Value, converter);
             _input.AddStructField("service", service);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            System.Threading.Tasks.Task<ServiceTypes.Info> _responseTask = InvokeMethodAsync<ServiceTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _input, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<ServiceTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _input, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public void Update(string service, ServiceTypes.UpdateSpec spec)
         {
@@ -119,8 +114,7 @@ namespace evteto.appliance.vmon
             _input.AddStructField("service", service);
             _input.AddStructField("spec", spec);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))};
-            System.Threading.Tasks.Task<object> _responseTask = InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), _input, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), _input, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public System.Collections.Generic.Dictionary<string, ServiceTypes.Info> ListDetails()
         {
@@ -130,8 +124,7 @@ namespace evteto.appliance.vmon
         {
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.listDetailsInput.Value, converter);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            System.Collections.Generic.Dictionary<string, ServiceTypes.Info> _response = InvokeMethod<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list_details"), _input, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _response;
+            return InvokeMethod<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list_details"), _input, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>> ListDetailsAsync()
         {
@@ -141,8 +134,7 @@ namespace evteto.appliance.vmon
         {
             evteto.vapi.bindings.StructValueBuilder _input = new evteto.vapi.bindings.StructValueBuilder(ServiceDefinitions.listDetailsInput.Value, converter);
             System.Collections.Generic.List<evteto.vapi.bindings.type.IType> _errorDefinitions = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))};
-            System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>> _responseTask = InvokeMethodAsync<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list_details"), _input, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, _errorDefinitions, _invocationConfig, _progress);
-            return _responseTask;
+            return InvokeMethodAsync<System.Collections.Generic.Dictionary<string, ServiceTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list_details"), _input, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, _errorDefinitions, _invocationConfig, _progress);
         }
     }
 }

@@ -26,8 +26,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"is_static", new BooleanType()},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("com.evteto.appliance.techpreview.networking.routes.route_read_only", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.RouteReadOnly),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("com.evteto.appliance.techpreview.networking.routes.route_read_only", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.RouteReadOnly),  structMemberValidators, false, null);
         });
         public static Lazy<StructType> route = new Lazy<StructType>(() =>  {
             var structMembers = new Dictionary<String, IType>() {
@@ -37,8 +36,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"interface_name", new StringType()},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("com.evteto.appliance.techpreview.networking.routes.route", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.Route),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("com.evteto.appliance.techpreview.networking.routes.route", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.Route),  structMemberValidators, false, null);
         });
         public static Lazy<StructType> message = new Lazy<StructType>(() =>  {
             var structMembers = new Dictionary<String, IType>() {
@@ -46,8 +44,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"result", new EnumType(typeof(evteto.appliance.techpreview.networking.RoutesTypes.MessageStatus))},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("com.evteto.appliance.techpreview.networking.routes.message", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.Message),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("com.evteto.appliance.techpreview.networking.routes.message", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.Message),  structMemberValidators, false, null);
         });
         public static Lazy<StructType> testStatusInfo = new Lazy<StructType>(() =>  {
             var structMembers = new Dictionary<String, IType>() {
@@ -55,16 +52,14 @@ namespace evteto.appliance.techpreview.networking {
                 {"messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => message.Value)))},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("com.evteto.appliance.techpreview.networking.routes.test_status_info", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.TestStatusInfo),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("com.evteto.appliance.techpreview.networking.routes.test_status_info", structMembers, typeof(evteto.appliance.techpreview.networking.RoutesTypes.TestStatusInfo),  structMemberValidators, false, null);
         });
         public static Lazy<StructType> testInput = new Lazy<StructType>(() =>  {
             var structMembers = new Dictionary<String, IType>() {
                 {"gateways", new ListType(new StringType())},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
         });
         public static Lazy<IType> testOutput = new Lazy<IType>(() => 
             new TypeReferenceImpl(new Lazy<IType>(() => testStatusInfo.Value))
@@ -74,8 +69,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"route", new TypeReferenceImpl(new Lazy<IType>(() => route.Value))},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
         });
         public static Lazy<IType> add_Output = new Lazy<IType>(() => 
             new VoidType()
@@ -85,8 +79,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"routes", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => route.Value)))},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
         });
         public static Lazy<IType> set_Output = new Lazy<IType>(() => 
             new VoidType()
@@ -95,8 +88,7 @@ namespace evteto.appliance.techpreview.networking {
             var structMembers = new Dictionary<String, IType>() {
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
         });
         public static Lazy<IType> listOutput = new Lazy<IType>(() => 
             new ListType(new TypeReferenceImpl(new Lazy<IType>(() => routeReadOnly.Value)))
@@ -106,8 +98,7 @@ namespace evteto.appliance.techpreview.networking {
                 {"route", new TypeReferenceImpl(new Lazy<IType>(() => route.Value))},
             };
             List<ConstraintValidator> structMemberValidators = null;
-            var structValue = new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
-            return structValue;
+            return new StructType("operation-input", structMembers, typeof(StructValue),  structMemberValidators, false, null);
         });
         public static Lazy<IType> deleteOutput = new Lazy<IType>(() => 
             new VoidType()

@@ -153,13 +153,12 @@ namespace evteto.appliance.techpreview.networking.firewall.addr {
         }
         public System.Collections.Generic.List<evteto.appliance.techpreview.networking.firewall.addr.InboundTypes.FirewallAddressRule> List(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder = new StructValueBuilder(evteto.appliance.techpreview.networking.firewall.addr.InboundDefinitions.listInput.Value, converter);
-            System.Collections.Generic.List<evteto.appliance.techpreview.networking.firewall.addr.InboundTypes.FirewallAddressRule> _result = this.InvokeMethod<System.Collections.Generic.List<evteto.appliance.techpreview.networking.firewall.addr.InboundTypes.FirewallAddressRule>>(new MethodIdentifier(this.interfaceId, "list"), _argsBuilder, 
+            return this.InvokeMethod<System.Collections.Generic.List<evteto.appliance.techpreview.networking.firewall.addr.InboundTypes.FirewallAddressRule>>(new MethodIdentifier(this.interfaceId, "list"), _argsBuilder, 
               evteto.appliance.techpreview.networking.firewall.addr.InboundDefinitions.listInput.Value,
               evteto.appliance.techpreview.networking.firewall.addr.InboundDefinitions.listOutput.Value,
               new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
               }, _invocationConfig, _progress);
-            return _result;
         }
         public System.Threading.Tasks.Task<System.Collections.Generic.List<evteto.appliance.techpreview.networking.firewall.addr.InboundTypes.FirewallAddressRule>> ListAsync() {
             return ListAsync(null, null);
