@@ -11,8 +11,8 @@ namespace evteto.appliance.health {
     using evteto.vapi.bindings.stub;
 
     public class MemStub : Stub, Mem, IService {
-        private static readonly Func<IType> Error_2 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
-        private static readonly Func<IType> Error_3 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+        private static readonly Func<IType> getErrorType = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+        private static readonly Func<IType> getAsyncErrorType = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
 
         public MemStub(evteto.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : base(iApiProvider, new InterfaceIdentifier("com.evteto.appliance.health.mem"), config) {
         }
@@ -24,7 +24,7 @@ namespace evteto.appliance.health {
         public MemTypes.HealthLevel Get(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)  {
             StructValueBuilder _argsBuilder = new StructValueBuilder(MemDefinitions.get_Input.Value, converter);
             MemTypes.HealthLevel _result = null;
-            _result = InvokeMethod<MemTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, MemDefinitions.get_Input.Value, MemDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_2) )}, _invocationConfig, _progress); 
+            _result = InvokeMethod<MemTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, MemDefinitions.get_Input.Value, MemDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(getErrorType) )}, _invocationConfig, _progress); 
             return _result;
         }
 
@@ -34,7 +34,7 @@ namespace evteto.appliance.health {
 
         public global::System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder = new StructValueBuilder(MemDefinitions.get_Input.Value, converter);
-            return InvokeMethodAsync<MemTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, MemDefinitions.get_Input.Value, MemDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_3) )}, _invocationConfig, _progress); 
+            return InvokeMethodAsync<MemTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, MemDefinitions.get_Input.Value, MemDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(getAsyncErrorType) )}, _invocationConfig, _progress); 
         }
     }
 }

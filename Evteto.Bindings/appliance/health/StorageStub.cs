@@ -11,8 +11,8 @@ namespace evteto.appliance.health {
     using evteto.vapi.bindings.stub;
 
     public class StorageStub : Stub, Storage, IService {
-        private static readonly Func<IType> Error_2 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
-        private static readonly Func<IType> Error_3 = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+        private static readonly Func<IType> getErrorType = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
+        private static readonly Func<IType> getAsyncErrorType = () => evteto.vapi.std.errors.StructDefinitions.error.Value;
 
         public StorageStub(evteto.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : base(iApiProvider, new InterfaceIdentifier("com.evteto.appliance.health.storage"), config) {
         }
@@ -24,7 +24,7 @@ namespace evteto.appliance.health {
         public StorageTypes.HealthLevel Get(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)  {
             StructValueBuilder _argsBuilder = new StructValueBuilder(StorageDefinitions.get_Input.Value, converter);
             StorageTypes.HealthLevel _result = null;
-            _result = InvokeMethod<StorageTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, StorageDefinitions.get_Input.Value, StorageDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_2) )}, _invocationConfig, _progress); 
+            _result = InvokeMethod<StorageTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, StorageDefinitions.get_Input.Value, StorageDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(getErrorType) )}, _invocationConfig, _progress); 
             return _result;
         }
 
@@ -34,7 +34,7 @@ namespace evteto.appliance.health {
 
         public global::System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder = new StructValueBuilder(StorageDefinitions.get_Input.Value, converter);
-            return InvokeMethodAsync<StorageTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, StorageDefinitions.get_Input.Value, StorageDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(Error_3) )}, _invocationConfig, _progress); 
+            return InvokeMethodAsync<StorageTypes.HealthLevel>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, StorageDefinitions.get_Input.Value, StorageDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(getAsyncErrorType) )}, _invocationConfig, _progress); 
         }
     }
 }

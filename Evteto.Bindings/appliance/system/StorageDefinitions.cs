@@ -11,21 +11,21 @@ public class StorageDefinitions {
     // Identifier for the structure StorageTypes.StorageMapping, called the mapping
     // between a partition name and a disk name.
     public static Lazy<StructType> storageMapping = new Lazy<StructType>(delegate() {
-        Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
-        fieldInfo4.Add("disk", new IdType("com.evteto.appliance.system.storage"));
-        fieldInfo4.Add("partition", new StringType());
-        List<ConstraintValidator> validators4 = null;
+        Dictionary<string, IType> fieldInfo = new Dictionary<string, IType>();
+        fieldInfo.Add("disk", new IdType("com.evteto.appliance.system.storage"));
+        fieldInfo.Add("partition", new StringType());
+        List<ConstraintValidator> validators = null;
         return new StructType("com.evteto.appliance.system.storage.storage_mapping",
-                fieldInfo4, typeof (StorageTypes.StorageMapping), validators4);
+                fieldInfo, typeof (StorageTypes.StorageMapping), validators);
     }
 );
 
     // Identifier for the list() operation's input, which has no parameters.
     public static Lazy<StructType> listInput = new Lazy<StructType>(delegate() {
-        Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
-        List<ConstraintValidator> validators4 = null;
+        Dictionary<string, IType> fieldInfo = new Dictionary<string, IType>();
+        List<ConstraintValidator> validators = null;
         return new StructType("operation-input",
-                fieldInfo4, typeof (StructValue), validators4);
+                fieldInfo, typeof (StructValue), validators);
     }
 );
 
@@ -39,10 +39,10 @@ public class StorageDefinitions {
 
     // Identifier for the resize() operation's input, which has no parameters.
     public static Lazy<StructType> resizeInput = new Lazy<StructType>(delegate() {
-        Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
-        List<ConstraintValidator> validators4 = null;
+        Dictionary<string, IType> fieldInfo = new Dictionary<string, IType>();
+        List<ConstraintValidator> validators = null;
         return new StructType("operation-input",
-                fieldInfo4, typeof (StructValue), validators4);
+                fieldInfo, typeof (StructValue), validators);
     }
 );
 

@@ -11,23 +11,23 @@ public class TimeDefinitions {
     // Identifier for the structure TimeTypes.SystemTimeStruct, Describes the
 // structure of the system time.
     public static Lazy<StructType> systemTimeStruct = new Lazy<StructType>(delegate() {
-        Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
-        fieldInfo4.Add("seconds_since_epoch", new DoubleType());
-        fieldInfo4.Add("date", new StringType());
-        fieldInfo4.Add("time", new StringType());
-        fieldInfo4.Add("timezone", new StringType());
-        List<ConstraintValidator> validators4 = null;
+        Dictionary<string, IType> fieldInfo = new Dictionary<string, IType>();
+        fieldInfo.Add("seconds_since_epoch", new DoubleType());
+        fieldInfo.Add("date", new StringType());
+        fieldInfo.Add("time", new StringType());
+        fieldInfo.Add("timezone", new StringType());
+        List<ConstraintValidator> validators = null;
         return new StructType("com.evteto.appliance.system.time.system_time_struct",
-                fieldInfo4, typeof (TimeTypes.SystemTimeStruct), validators4);
+                fieldInfo, typeof (TimeTypes.SystemTimeStruct), validators);
     }
 );
 
     // Identifier for the get operation's input, which has no parameters.
 public static Lazy<StructType> get_Input = new Lazy<StructType>(delegate() {
-    Dictionary<string, IType> fieldInfo4 = new Dictionary<string, IType>();
-    List<ConstraintValidator> validators4 = null;
+    Dictionary<string, IType> fieldInfo = new Dictionary<string, IType>();
+    List<ConstraintValidator> validators = null;
     return new StructType("operation-input",
-            fieldInfo4, typeof (StructValue), validators4);
+            fieldInfo, typeof (StructValue), validators);
 }
 );
 

@@ -13,38 +13,38 @@ namespace evteto.appliance.vmon
 public class ServiceDefinitions {
 
     private static Func<StructType> infoFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("name_key", new StringType());
-        sysmap_intent.Add("description_key", new StringType());
-        sysmap_intent.Add("startup_type", new EnumType(typeof(ServiceTypes.StartupType)));
-        sysmap_intent.Add("state", new EnumType(typeof(ServiceTypes.State)));
-        sysmap_intent.Add("health", new OptionalType(new EnumType(typeof(ServiceTypes.Health))));
-        sysmap_intent.Add("health_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
-        List<ConstraintValidator> syslist_constraints = null;
-        syslist_constraints = new List<ConstraintValidator>(1);
-        Dictionary<string, List<UnionValidator.FieldData>> sysDataMap = new Dictionary<string, List<UnionValidator.FieldData>>();
-        sysDataMap.Add("STARTED", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("health", false), new UnionValidator.FieldData("health_messages", false)});
-        sysDataMap.Add("STARTING", new List<UnionValidator.FieldData>());
-        sysDataMap.Add("STOPPING", new List<UnionValidator.FieldData>());
-        sysDataMap.Add("STOPPED", new List<UnionValidator.FieldData>());
-        syslist_constraints.Add(new UnionValidator("state", sysDataMap));
-        return new StructType("com.evteto.appliance.vmon.service.info", sysmap_intent, typeof(ServiceTypes.Info), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("name_key", new StringType());
+        fields.Add("description_key", new StringType());
+        fields.Add("startup_type", new EnumType(typeof(ServiceTypes.StartupType)));
+        fields.Add("state", new EnumType(typeof(ServiceTypes.State)));
+        fields.Add("health", new OptionalType(new EnumType(typeof(ServiceTypes.Health))));
+        fields.Add("health_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
+        List<ConstraintValidator> validators = null;
+        validators = new List<ConstraintValidator>(1);
+        Dictionary<string, List<UnionValidator.FieldData>> cases = new Dictionary<string, List<UnionValidator.FieldData>>();
+        cases.Add("STARTED", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("health", false), new UnionValidator.FieldData("health_messages", false)});
+        cases.Add("STARTING", new List<UnionValidator.FieldData>());
+        cases.Add("STOPPING", new List<UnionValidator.FieldData>());
+        cases.Add("STOPPED", new List<UnionValidator.FieldData>());
+        validators.Add(new UnionValidator("state", cases));
+        return new StructType("com.evteto.appliance.vmon.service.info", fields, typeof(ServiceTypes.Info), validators, false, null);
     };
     public static Lazy<StructType> info = new Lazy<StructType>(infoFactory);
 
     private static Func<StructType> updateSpecFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("startup_type", new OptionalType(new EnumType(typeof(ServiceTypes.StartupType))));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("com.evteto.appliance.vmon.service.update_spec", sysmap_intent, typeof(ServiceTypes.UpdateSpec), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("startup_type", new OptionalType(new EnumType(typeof(ServiceTypes.StartupType))));
+        List<ConstraintValidator> validators = null;
+        return new StructType("com.evteto.appliance.vmon.service.update_spec", fields, typeof(ServiceTypes.UpdateSpec), validators, false, null);
     };
     public static Lazy<StructType> updateSpec = new Lazy<StructType>(updateSpecFactory);
 
     private static Func<StructType> startInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> startInput = new Lazy<StructType>(startInputFactory);
 
@@ -54,10 +54,10 @@ public class ServiceDefinitions {
     public static Lazy<IType> startOutput = new Lazy<IType>(startOutputFactory);
 
     private static Func<StructType> stopInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> stopInput = new Lazy<StructType>(stopInputFactory);
 
@@ -67,10 +67,10 @@ public class ServiceDefinitions {
     public static Lazy<IType> stopOutput = new Lazy<IType>(stopOutputFactory);
 
     private static Func<StructType> restartInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> restartInput = new Lazy<StructType>(restartInputFactory);
 
@@ -80,10 +80,10 @@ public class ServiceDefinitions {
     public static Lazy<IType> restartOutput = new Lazy<IType>(restartOutputFactory);
 
     private static Func<StructType> getInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> get_Input = new Lazy<StructType>(getInputFactory);
 
@@ -93,11 +93,11 @@ public class ServiceDefinitions {
     public static Lazy<IType> get_Output = new Lazy<IType>(getOutputFactory);
 
     private static Func<StructType> updateInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        sysmap_intent.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
-        sysmap_intent.Add("spec", new TypeReferenceImpl(new Lazy<IType>(() => updateSpec.Value)));
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        fields.Add("service", new IdType("com.evteto.appliance.vmon.Service"));
+        fields.Add("spec", new TypeReferenceImpl(new Lazy<IType>(() => updateSpec.Value)));
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> updateInput = new Lazy<StructType>(updateInputFactory);
 
@@ -107,9 +107,9 @@ public class ServiceDefinitions {
     public static Lazy<IType> updateOutput = new Lazy<IType>(updateOutputFactory);
 
     private static Func<StructType> listDetailsInputFactory = () => {
-        Dictionary<string, IType> sysmap_intent = new Dictionary<string, IType>();
-        List<ConstraintValidator> syslist_constraints = null;
-        return new StructType("operation-input", sysmap_intent, typeof(evteto.vapi.data.StructValue), syslist_constraints, false, null);
+        Dictionary<string, IType> fields = new Dictionary<string, IType>();
+        List<ConstraintValidator> validators = null;
+        return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     };
     public static Lazy<StructType> listDetailsInput = new Lazy<StructType>(listDetailsInputFactory);
 

@@ -759,13 +759,13 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// Connectivity test status for time.nist.gov.
     /// </returns>
     public NtpTypes.TestStatusInfo Test(List<String> servers, Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-        VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
+        VapiBindings.StructValueBuilder _argsBuilder = new VapiBindings.StructValueBuilder(
             NtpDefinitions.testInput.Value, converter);
-        _ASfb.AddStructField("servers", servers);
+        _argsBuilder.AddStructField("servers", servers);
         NtpTypes.TestStatusInfo result = null;
         result = base.InvokeMethod<NtpTypes.TestStatusInfo>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "test"),
-            _ASfb, NtpDefinitions.testInput.Value, NtpDefinitions.testOutput.Value,
+            _argsBuilder, NtpDefinitions.testInput.Value, NtpDefinitions.testOutput.Value,
             new List<VapiBindings.type.IType>() { new VapiBindings.type.TypeReferenceImpl(new Lazy<VapiBindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) },
             _invocationConfig, _progress);
         return result;
@@ -805,12 +805,12 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// Connectivity test status for time.nist.gov.
     /// </returns>
     public Task<NtpTypes.TestStatusInfo> TestAsync(List<String> servers, Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-        VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
+        VapiBindings.StructValueBuilder _argsBuilder = new VapiBindings.StructValueBuilder(
             NtpDefinitions.testInput.Value, converter);
-        _ASfb.AddStructField("servers", servers);
+        _argsBuilder.AddStructField("servers", servers);
         return base.InvokeMethodAsync<NtpTypes.TestStatusInfo>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "test"),
-             _ASfb, NtpDefinitions.testInput.Value, NtpDefinitions.testOutput.Value,
+             _argsBuilder, NtpDefinitions.testInput.Value, NtpDefinitions.testOutput.Value,
             new List<VapiBindings.type.IType>() { new VapiBindings.type.TypeReferenceImpl(new Lazy<VapiBindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) },
             _invocationConfig, _progress);
     }
@@ -845,12 +845,12 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// List of NTP servers for use by the appliance.
     /// </returns>
     public NtpTypes.NTPConfig Get(Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-        VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
+        VapiBindings.StructValueBuilder _argsBuilder = new VapiBindings.StructValueBuilder(
             NtpDefinitions.get_Input.Value, converter);
         NtpTypes.NTPConfig result = null;
         result = base.InvokeMethod<NtpTypes.NTPConfig>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
-            _ASfb, NtpDefinitions.get_Input.Value, NtpDefinitions.get_Output.Value,
+            _argsBuilder, NtpDefinitions.get_Input.Value, NtpDefinitions.get_Output.Value,
             new List<VapiBindings.type.IType>() { new VapiBindings.type.TypeReferenceImpl(new Lazy<VapiBindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) },
             _invocationConfig, _progress);
         return result;
@@ -887,11 +887,11 @@ public class NtpStub : VapiBindings.Stub, Ntp {
     /// List of NTP servers for use by the appliance.
     /// </returns>
     public Task<NtpTypes.NTPConfig> GetAsync(Action<global::evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-        VapiBindings.StructValueBuilder _ASfb = new VapiBindings.StructValueBuilder(
+        VapiBindings.StructValueBuilder _argsBuilder = new VapiBindings.StructValueBuilder(
             NtpDefinitions.get_Input.Value, converter);
         return base.InvokeMethodAsync<NtpTypes.NTPConfig>(
             new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
-             _ASfb, NtpDefinitions.get_Input.Value, NtpDefinitions.get_Output.Value,
+             _argsBuilder, NtpDefinitions.get_Input.Value, NtpDefinitions.get_Output.Value,
             new List<VapiBindings.type.IType>() { new VapiBindings.type.TypeReferenceImpl(new Lazy<VapiBindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) },
             _invocationConfig, _progress);
     }
