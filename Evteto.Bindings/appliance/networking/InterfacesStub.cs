@@ -20,7 +20,7 @@ namespace evteto.appliance.networking{
 
 
         /**
-         * List all registered network interfacess.
+         * List all registered network interfaces.
          *
          * @return List&lt;com.evteto.appliance.networking.interfaces.InterfaceInfo&gt;.
          * @throws com.evteto.vapi.std.errors.Error 
@@ -33,7 +33,7 @@ namespace evteto.appliance.networking{
 
 
 /**
- * List all registered network interfacess.
+ * List all registered network interfaces.
  *
  * @param _progress subscriber for progress updates for this method invocation.
  * @param _invocationConfig An instance of the configuration class that provides
@@ -60,7 +60,7 @@ public System.Collections.Generic.List<InterfacesTypesClient.InterfaceInfo> List
 
 
 /**
- * List all registered network interfacess.
+ * List all registered network interfaces.
  *
  * @return Task instance representing the method invocation. The result of the method invocation can be obtained using {@code Task.Task<List&lt;com.evteto.appliance.networking.interfaces.InterfaceInfo&gt;>}.
  * @throws com.evteto.vapi.std.errors.Error 
@@ -73,7 +73,7 @@ public System.Threading.Tasks.Task<System.Collections.Generic.List<InterfacesTyp
 
 
 /**
- * List all registered network interfacess.
+ * List all registered network interfaces.
  *
  * @param _progress subscriber for progress updates for this method invocation.
  * @param _invocationConfig An instance of the configuration class that provides

@@ -292,7 +292,7 @@ namespace evteto.appliance.networking {
             /**
              * Validates the structure type with its values offline.
              *
-             * @throws com.evteto.vapi.bindings.typesss.TypeValidation.ValidationException in case the structure is not valid for its type.
+             * @throws com.evteto.vapi.bindings.type.TypeValidation.ValidationException in case the structure is not valid for its type.
              */
             public void _Validate() {
                 _GetType().Validate(_GetDataValue());
@@ -303,8 +303,8 @@ namespace evteto.appliance.networking {
             /**
              * Checks whether the structure name is of a given structure.
              *
-             * @param cls - class name represnting the structure we want to check its name.
-             * @return true if structure is of the given name, false otherwisee.
+             * @param cls - class name representing the structure we want to check its name.
+             * @return true if structure is of the given name, false otherwise.
              */
             public bool _HasTypeNameOf<T>() where T: evteto.vapi.bindings.IStructure {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);

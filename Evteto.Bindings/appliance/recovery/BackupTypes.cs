@@ -15,7 +15,7 @@ public class BackupTypes {
      * The {@link com.evteto.appliance.recovery.BackupTypes.ReturnStatus} {@term enumerated
      * type} defines the values for backup operation status and message.
      * <p>
-     * Note: This class represents an afeature-specific extension to the IDL-defined types.
+     * Note: This class represents a feature-specific extension to the IDL-defined types.
      * You <b>SHOULD NOT</b> rely on the specific enumeration values being equal to the literal values they represent.
      */
 
@@ -98,7 +98,7 @@ FAIL, WARNING, OK};
      * The {@link com.evteto.appliance.recovery.BackupTypes.LocationType} {@term enumerated
      * type} defines the type of transport protocols supported by backup recovery.
      * <p>
-     * Note: This class represents an afeature-specific extension to the IDL-defined types.
+     * Note: This class represents a feature-specific extension to the IDL-defined types.
      * You <b>SHOULD NOT</b> rely on the specific enumeration values being equal to the literal value they represent.
      */
 
@@ -193,7 +193,7 @@ FTPS, HTTP, SCP, HTTPS, FTP};
     /**
      * The {@link com.evteto.appliance.recovery.BackupTypes.LocalizableMessage} {@term structure type} represents the the messages returned from service methods.
      * <p>
-     * Note: This class represents an afeature-specific extension to the IDL-defined types.
+     * Note: This class represents a feature-specific extension to the IDL-defined types.
      */
 
     public sealed class LocalizableMessage : IStaticStructure {
@@ -342,7 +342,7 @@ FTPS, HTTP, SCP, HTTPS, FTP};
      * com.evteto.appliance.recovery.Backup#createStatusGet} method to indicate the return status of
      * the backup operation along with localizable message details.
      * <p>
-     * Note: This class represents an afeature-specific extension to the IDL-defined types.
+     * Note: This class represents a feature-specific extension to the IDL-defined types.
      */
 
     public sealed class ReturnResult : IStaticStructure {
@@ -494,10 +494,10 @@ FTPS, HTTP, SCP, HTTPS, FTP};
 
     /**
      * The {@link com.evteto.appliance.recovery.BackupTypes.BackupRequest} {@term structure
-     * type} is used by {@link com.evteto.appliance.recovery.Backup#creatAsync} method to indicate
+     * type} is used by {@link com.evteto.appliance.recovery.Backup#createAsync} method to indicate
      * the parameters required for creating a backup.
      * <p>
-     * Note: This class represents an afeature-specific extension to the IDL-defined types.
+     * Note: This class represents a feature-specific extension to the IDL-defined types.
      */
 
     public sealed class BackupRequest : IStaticStructure {

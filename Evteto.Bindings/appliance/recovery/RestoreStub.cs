@@ -18,7 +18,7 @@ public class RestoreStub : global::evteto.vapi.bindings.Stub, evteto.appliance.r
     }
 
 /**
-     * Runs a pre-flight check on a specified backup, to attempt to verify that the sp is restorable using this backup. (performs validation  for specified backup and returns metadata of the backup)
+     * Runs a pre-flight check on a specified backup, to attempt to verify that the appliance is restorable using this backup. (performs validation  for specified backup and returns metadata of the backup)
      * {@link com.evteto.appliance.recovery.RestoreTypes.RestoreRequest } Restore request POJO.
      * @param  RestoreTypes.RestoreRequest piece  (required)
      * 
@@ -42,7 +42,7 @@ public class RestoreStub : global::evteto.vapi.bindings.Stub, evteto.appliance.r
     }
 
 /**
-     * Runs a pre-flight check on a specified backup, to attempt to verify that the sp is restorable using this backup. (performs validation  for specified backup and returns metadata of the backup)
+     * Runs a pre-flight check on a specified backup, to attempt to verify that the appliance is restorable using this backup. (performs validation  for specified backup and returns metadata of the backup)
      * {@link com.evteto.appliance.recovery.RestoreTypes.RestoreRequest } Restore request POJO.
      * @param  RestoreTypes.RestoreRequest piece  (required)
      * @return A task of com.evteto.appliance.recovery.RestoreTypes.Metadata

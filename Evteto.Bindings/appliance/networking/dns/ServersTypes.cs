@@ -154,7 +154,7 @@ namespace evteto.appliance.networking.dns {
             /**
              * Validates the structure type with its values offline.
              *
-             * @throws com.evteto.vapi.bindings.typesss.TypeValidation.ValidationException in case the structure is not valid for its type.
+             * @throws com.evteto.vapi.bindings.type.TypeValidation.ValidationException in case the structure is not valid for its type.
              */
             public void _Validate() {
                 _GetType().Validate(_GetDataValue());
@@ -165,8 +165,8 @@ namespace evteto.appliance.networking.dns {
             /**
              * Checks whether the structure name is of a given structure.
              *
-             * @param cls - class name represnting the structure we want to check its name.
-             * @return true if structure is of the given name, false otherwisee.
+             * @param cls - class name representing the structure we want to check its name.
+             * @return true if structure is of the given name, false otherwise.
              */
             public bool _HasTypeNameOf<T>() where T: evteto.vapi.bindings.IStructure {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
@@ -669,7 +669,7 @@ namespace evteto.appliance.networking.dns {
             /**
              * Validates the structure type with its values offline.
              *
-             * @throws com.evteto.vapi.bindings.typesss.TypeValidation.ValidationException in case the structure is not valid for its type.
+             * @throws com.evteto.vapi.bindings.type.TypeValidation.ValidationException in case the structure is not valid for its type.
              */
             public void _Validate() {
                 _GetType().Validate(_GetDataValue());
@@ -680,8 +680,8 @@ namespace evteto.appliance.networking.dns {
             /**
              * Checks whether the structure name is of a given structure.
              *
-             * @param cls - class name represnting the structure we want to check its name.
-             * @return true if structure is of the given name, false otherwisee.
+             * @param cls - class name representing the structure we want to check its name.
+             * @return true if structure is of the given name, false otherwise.
              */
             public bool _HasTypeNameOf<T>() where T: evteto.vapi.bindings.IStructure {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
@@ -871,7 +871,7 @@ namespace evteto.appliance.networking.dns {
             /**
              * Validates the structure type with its values offline.
              *
-             * @throws com.evteto.vapi.bindings.typesss.TypeValidation.ValidationException in case the structure is not valid for its type.
+             * @throws com.evteto.vapi.bindings.type.TypeValidation.ValidationException in case the structure is not valid for its type.
              */
             public void _Validate() {
                 _GetType().Validate(_GetDataValue());
@@ -882,8 +882,8 @@ namespace evteto.appliance.networking.dns {
             /**
              * Checks whether the structure name is of a given structure.
              *
-             * @param cls - class name represnting the structure we want to check its name.
-             * @return true if structure is of the given name, false otherwisee.
+             * @param cls - class name representing the structure we want to check its name.
+             * @return true if structure is of the given name, false otherwise.
              */
             public bool _HasTypeNameOf<T>() where T: evteto.vapi.bindings.IStructure {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);

@@ -286,7 +286,7 @@ namespace evteto.appliance.techpreview.networking {
             private readonly StructValue __origStructValue;
 
             /// <summary>
-            /// Second constructor to create a structure with defaut values.
+            /// Second constructor to create a structure with default values.
             /// </summary>
             public IPv6AddressReadOnly()
             {
@@ -458,7 +458,7 @@ namespace evteto.appliance.techpreview.networking {
             private readonly StructValue __origStructValue;
 
             /// <summary>
-            /// Second constructor to create a structure with defaut values.
+            /// Second constructor to create a structure with default values.
             /// </summary>
             public IPv6ConfigReadOnly()
             {
@@ -645,7 +645,7 @@ namespace evteto.appliance.techpreview.networking {
             private readonly StructValue __origStructValue;
 
             /// <summary>
-            /// Second constructor to create a structure with defaut values.
+            /// Second constructor to create a structure with default values.
             /// </summary>
             public IPv6Address()
             {
@@ -783,7 +783,7 @@ namespace evteto.appliance.techpreview.networking {
             private readonly StructValue __origStructValue;
 
             /// <summary>
-            /// Second constructor to create a structure with defaut values.
+            /// Second constructor to create a structure with default values.
             /// </summary>
             public IPv6Config()
             {
