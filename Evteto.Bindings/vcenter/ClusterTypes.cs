@@ -204,7 +204,7 @@ namespace evteto.vcenter {
             /// vAPI structrefs</a>.</p>
             /// </summary>
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
@@ -214,21 +214,21 @@ namespace evteto.vcenter {
             /// Object to be checked for equality.
             /// </param>
             public override bool Equals(object obj) {
-               return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+               return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
 
             /// <summary>
             /// Computes hash code for this structure.
             /// </summary>
             public override int GetHashCode() {
-               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             /// <summary>
             /// Returns the string representation of this structure.
             /// </summary>
             public override string ToString() {
-               return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+               return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>
@@ -419,7 +419,7 @@ namespace evteto.vcenter {
             /// vAPI structrefs</a>.</p>
             /// </summary>
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
@@ -429,21 +429,21 @@ namespace evteto.vcenter {
             /// Object to be checked for equality.
             /// </param>
             public override bool Equals(object obj) {
-               return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+               return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
 
             /// <summary>
             /// Computes hash code for this structure.
             /// </summary>
             public override int GetHashCode() {
-               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             /// <summary>
             /// Returns the string representation of this structure.
             /// </summary>
             public override string ToString() {
-               return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+               return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>
@@ -593,7 +593,7 @@ namespace evteto.vcenter {
             /// vAPI structrefs</a>.</p>
             /// </summary>
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
@@ -603,21 +603,21 @@ namespace evteto.vcenter {
             /// Object to be checked for equality.
             /// </param>
             public override bool Equals(object obj) {
-               return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+               return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
 
             /// <summary>
             /// Computes hash code for this structure.
             /// </summary>
             public override int GetHashCode() {
-               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+               return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             /// <summary>
             /// Returns the string representation of this structure.
             /// </summary>
             public override string ToString() {
-               return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+               return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>

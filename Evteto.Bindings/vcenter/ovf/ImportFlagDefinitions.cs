@@ -9,7 +9,7 @@ namespace evteto.vcenter.ovf {
         public static readonly System.Lazy<StructType> info =
             new System.Lazy<StructType>(() => {
             Dictionary<string, IType> fields = new Dictionary<string, IType> {
-                {"option",(IType) new StringType()},
+                {"option",new StringType()},
                 {"description",new TypeReferenceImpl( new System.Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))},
             };
             return new StructType("com.evteto.vcenter.ovf.import_flag.info", fields, typeof(ImportFlagTypes.Info), null);

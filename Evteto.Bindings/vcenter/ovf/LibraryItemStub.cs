@@ -22,7 +22,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       builder.AddStructField("deployment_spec", deploymentSpec);
       LibraryItemTypes.DeploymentResult _result = null;
 
-      _result = (LibraryItemTypes.DeploymentResult) this.InvokeMethod<LibraryItemTypes.DeploymentResult>(
+      _result = this.InvokeMethod<LibraryItemTypes.DeploymentResult>(
          _methodIdentifier,
          builder,
          LibraryItemDefinitions.deployInput.Value,
@@ -56,7 +56,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       builder.AddStructField("ovf_library_item_id", ovfLibraryItemId);
       builder.AddStructField("target", target);
       builder.AddStructField("deployment_spec", deploymentSpec);
-      return (System.Threading.Tasks.Task<LibraryItemTypes.DeploymentResult>)
+      return
          this.InvokeMethodAsync<LibraryItemTypes.DeploymentResult>(
             _methodIdentifier,
             builder,
@@ -94,7 +94,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       builder.AddStructField("target", target);
       LibraryItemTypes.OvfSummary _result = null;
 
-      _result = (LibraryItemTypes.OvfSummary) this.InvokeMethod<LibraryItemTypes.OvfSummary>(
+      _result = this.InvokeMethod<LibraryItemTypes.OvfSummary>(
          _methodIdentifier,
          builder,
          LibraryItemDefinitions.filterInput.Value,
@@ -123,7 +123,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       var builder = new evteto.vapi.bindings.StructValueBuilder(LibraryItemDefinitions.filterInput.Value, this.converter);
       builder.AddStructField("ovf_library_item_id", ovfLibraryItemId);
       builder.AddStructField("target", target);
-      return (System.Threading.Tasks.Task<LibraryItemTypes.OvfSummary>)
+      return
          this.InvokeMethodAsync<LibraryItemTypes.OvfSummary>(
             _methodIdentifier,
             builder,
@@ -160,7 +160,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       builder.AddStructField("create_spec", createSpec);
       LibraryItemTypes.CreateResult _result = null;
 
-      _result = (LibraryItemTypes.CreateResult) this.InvokeMethod<LibraryItemTypes.CreateResult>(
+      _result = this.InvokeMethod<LibraryItemTypes.CreateResult>(
          _methodIdentifier,
          builder,
          LibraryItemDefinitions.createInput.Value,
@@ -197,7 +197,7 @@ public class LibraryItemStub : evteto.vapi.bindings.Stub, LibraryItem, evteto.va
       builder.AddStructField("source", source);
       builder.AddStructField("target", target);
       builder.AddStructField("create_spec", createSpec);
-      return (System.Threading.Tasks.Task<LibraryItemTypes.CreateResult>)
+      return
          this.InvokeMethodAsync<LibraryItemTypes.CreateResult>(
             _methodIdentifier,
             builder,

@@ -147,7 +147,7 @@ namespace evteto.vcenter.ovf {
         /// IDL structure bindings corresponding to the target IDL type name.
         /// </remarks>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace evteto.vcenter.ovf {
         /// IDL structure bindings corresponding to the target IDL type name.
         /// </remarks>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace evteto.vcenter.ovf {
         /// IDL structure bindings corresponding to the target IDL type name.
         /// </remarks>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -868,7 +868,7 @@ namespace evteto.vcenter.ovf {
         /// IDL structure bindings corresponding to the target IDL type name.
         /// </remarks>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>

@@ -180,7 +180,7 @@ public class PowerTypes{
         ///
         /// <exception>IllegalStateException if structure names do not match.</exception>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>Compares obj with this structure for equality</summary>    

@@ -32,7 +32,7 @@ namespace evteto.vcenter.vm {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(HardwareDefinitions.get_Input.Value, converter);
             _argumentBuilder.AddStructField("vm", vm);
             HardwareTypes.Info _result = null;
-            _result = (HardwareTypes.Info) InvokeMethod<HardwareTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, HardwareDefinitions.get_Input.Value, HardwareDefinitions.get_Output.Value,
+            _result = InvokeMethod<HardwareTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, HardwareDefinitions.get_Input.Value, HardwareDefinitions.get_Output.Value,
                 new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
                 new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
                 new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value)),

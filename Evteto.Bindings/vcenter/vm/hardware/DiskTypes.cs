@@ -128,12 +128,12 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "type",
                     BindingsUtil.ToDataValue(
-                    (Object) type,
+                    type,
                     _GetType().GetField("type")));
          __origStructValue.SetField(
                     "vmdk_file",
                     BindingsUtil.ToDataValue(
-                    (Object) vmdkFile,
+                    vmdkFile,
                     _GetType().GetField("vmdk_file")));
         return __origStructValue;
     }    
@@ -194,12 +194,12 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "type",
                     BindingsUtil.ToDataValue(
-                    (Object) type,
+                    type,
                     _GetType().GetField("type")));
          __origStructValue.SetField(
                     "vmdk_file",
                     BindingsUtil.ToDataValue(
-                    (Object) vmdkFile,
+                    vmdkFile,
                     _GetType().GetField("vmdk_file")));
         return __origStructValue;
     }    
@@ -260,12 +260,12 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "name",
                     BindingsUtil.ToDataValue(
-                    (Object) name,
+                    name,
                     _GetType().GetField("name")));
          __origStructValue.SetField(
                     "capacity",
                     BindingsUtil.ToDataValue(
-                    (Object) capacity,
+                    capacity,
                     _GetType().GetField("capacity")));
         return __origStructValue;
     }    
@@ -361,37 +361,37 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "label",
                     BindingsUtil.ToDataValue(
-                    (Object) label,
+                    label,
                     _GetType().GetField("label")));
          __origStructValue.SetField(
                     "type",
                     BindingsUtil.ToDataValue(
-                    (Object) type,
+                    type,
                     _GetType().GetField("type")));
          __origStructValue.SetField(
                     "ide",
                     BindingsUtil.ToDataValue(
-                    (Object) ide,
+                    ide,
                     _GetType().GetField("ide")));
          __origStructValue.SetField(
                     "scsi",
                     BindingsUtil.ToDataValue(
-                    (Object) scsi,
+                    scsi,
                     _GetType().GetField("scsi")));
          __origStructValue.SetField(
                     "sata",
                     BindingsUtil.ToDataValue(
-                    (Object) sata,
+                    sata,
                     _GetType().GetField("sata")));
          __origStructValue.SetField(
                     "backing",
                     BindingsUtil.ToDataValue(
-                    (Object) backing,
+                    backing,
                     _GetType().GetField("backing")));
          __origStructValue.SetField(
                     "capacity",
                     BindingsUtil.ToDataValue(
-                    (Object) capacity,
+                    capacity,
                     _GetType().GetField("capacity")));
         return __origStructValue;
     }    
@@ -480,32 +480,32 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "type",
                     BindingsUtil.ToDataValue(
-                    (Object) type,
+                    type,
                     _GetType().GetField("type")));
          __origStructValue.SetField(
                     "ide",
                     BindingsUtil.ToDataValue(
-                    (Object) ide,
+                    ide,
                     _GetType().GetField("ide")));
          __origStructValue.SetField(
                     "scsi",
                     BindingsUtil.ToDataValue(
-                    (Object) scsi,
+                    scsi,
                     _GetType().GetField("scsi")));
          __origStructValue.SetField(
                     "sata",
                     BindingsUtil.ToDataValue(
-                    (Object) sata,
+                    sata,
                     _GetType().GetField("sata")));
          __origStructValue.SetField(
                     "backing",
                     BindingsUtil.ToDataValue(
-                    (Object) backing,
+                    backing,
                     _GetType().GetField("backing")));
          __origStructValue.SetField(
                     "new_vmdk",
                     BindingsUtil.ToDataValue(
-                    (Object) newVmdk,
+                    newVmdk,
                     _GetType().GetField("new_vmdk")));
         return __origStructValue;
     }    
@@ -559,7 +559,7 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "backing",
                     BindingsUtil.ToDataValue(
-                    (Object) backing,
+                    backing,
                     _GetType().GetField("backing")));
         return __origStructValue;
     }    
@@ -613,7 +613,7 @@ public DiskTypes() {
          __origStructValue.SetField(
                     "disk",
                     BindingsUtil.ToDataValue(
-                    (Object) disk,
+                    disk,
                     _GetType().GetField("disk")));
         return __origStructValue;
     }    

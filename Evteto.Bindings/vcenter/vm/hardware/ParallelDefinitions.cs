@@ -98,7 +98,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> listOutput = new Lazy<IType>(() => {
-            return (IType)new ListType(new TypeReferenceImpl(new Lazy<IType>(() => summary.Value)));
+            return new ListType(new TypeReferenceImpl(new Lazy<IType>(() => summary.Value)));
         }
         );
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
@@ -111,7 +111,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> get_Output = new Lazy<IType>(() => {
-            return (IType)new TypeReferenceImpl(new Lazy<IType>(() => info.Value));
+            return new TypeReferenceImpl(new Lazy<IType>(() => info.Value));
         }
         );
         public static Lazy<StructType> createInput = new Lazy<StructType>(() => {
@@ -124,7 +124,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> createOutput = new Lazy<IType>(() => {
-            return (IType)new IdType("com.evteto.vcenter.vm.hardware.ParallelPort");
+            return new IdType("com.evteto.vcenter.vm.hardware.ParallelPort");
         }
         );
         public static Lazy<StructType> updateInput = new Lazy<StructType>(() => {
@@ -138,7 +138,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> updateOutput = new Lazy<IType>(() => {
-            return (IType)new VoidType();
+            return new VoidType();
         }
         );
         public static Lazy<StructType> deleteInput = new Lazy<StructType>(() => {
@@ -151,7 +151,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> deleteOutput = new Lazy<IType>(() => {
-            return (IType)new VoidType();
+            return new VoidType();
         }
         );
         public static Lazy<StructType> connectInput = new Lazy<StructType>(() => {
@@ -164,7 +164,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> connectOutput = new Lazy<IType>(() => {
-            return (IType)new VoidType();
+            return new VoidType();
         }
         );
         public static Lazy<StructType> disconnectInput = new Lazy<StructType>(() => {
@@ -177,7 +177,7 @@ namespace evteto.vcenter.vm.hardware {
         }
         );
         public static Lazy<IType> disconnectOutput = new Lazy<IType>(() => {
-            return (IType)new VoidType();
+            return new VoidType();
         }
         );
     }
