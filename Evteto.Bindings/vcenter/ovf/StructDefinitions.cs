@@ -112,10 +112,10 @@ namespace evteto.vcenter.ovf
             fields["error"] = new OptionalType(new DynamicStructType());
             List<ConstraintValidator> constraints = null;
             constraints = new List<ConstraintValidator>(1);
-            Dictionary<string, List<UnionValidator.FieldData>> dictionary1 = new Dictionary<string, List<UnionValidator.FieldData>>();
-            dictionary1["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
-            dictionary1["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
-            dictionary1["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", dictionary1));
+            Dictionary<string, List<UnionValidator.FieldData>> unionCases = new Dictionary<string, List<UnionValidator.FieldData>>();
+            unionCases["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
+            unionCases["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
+            unionCases["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", unionCases));
             return new StructType(
                     "com.evteto.vcenter.ovf.ovf_message",
                     fields,
@@ -150,10 +150,10 @@ namespace evteto.vcenter.ovf
             fields["error"] = new OptionalType(new DynamicStructType());
             List<ConstraintValidator> constraints = null;
             constraints = new List<ConstraintValidator>(1);
-            Dictionary<string, List<UnionValidator.FieldData>> dictionary2 = new Dictionary<string, List<UnionValidator.FieldData>>();
-            dictionary2["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
-            dictionary2["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
-            dictionary2["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", dictionary2));
+            Dictionary<string, List<UnionValidator.FieldData>> unionCases = new Dictionary<string, List<UnionValidator.FieldData>>();
+            unionCases["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
+            unionCases["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
+            unionCases["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", unionCases));
             return new StructType(
                     "com.evteto.vcenter.ovf.ovf_error",
                     fields,
@@ -172,10 +172,10 @@ namespace evteto.vcenter.ovf
             fields["error"] = new OptionalType(new DynamicStructType());
             List<ConstraintValidator> constraints = null;
             constraints = new List<ConstraintValidator>(1);
-            Dictionary<string, List<UnionValidator.FieldData>> dictionary3 = new Dictionary<string, List<UnionValidator.FieldData>>();
-            dictionary3["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
-            dictionary3["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
-            dictionary3["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", dictionary3));
+            Dictionary<string, List<UnionValidator.FieldData>> unionCases = new Dictionary<string, List<UnionValidator.FieldData>>();
+            unionCases["VALIDATION"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("issues", false) };
+            unionCases["INPUT"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("name", false), new UnionValidator.FieldData("value", false), new UnionValidator.FieldData("message", false) };
+            unionCases["SERVER"] = new List<UnionValidator.FieldData> { new UnionValidator.FieldData("error", false) };            constraints.Add(new UnionValidator("category", unionCases));
             return new StructType(
                     "com.evteto.vcenter.ovf.ovf_warning",
                     fields,

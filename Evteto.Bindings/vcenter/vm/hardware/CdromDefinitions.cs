@@ -40,18 +40,18 @@ namespace evteto.vcenter.vm.hardware {
 						validators = 
 										new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(1);
 
-						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> factories = 
+						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> unionCases = 
 								 new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
-						factories.Add("ISO_FILE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("ISO_FILE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("iso_file", false)});
-						factories.Add("HOST_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("HOST_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("host_device", true), 
 										new evteto.vapi.data.UnionValidator.FieldData("auto_detect", false), 
 										new evteto.vapi.data.UnionValidator.FieldData("device_access_type", false)});
-						factories.Add("CLIENT_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("CLIENT_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("device_access_type", false)});
 						validators.Add(
-							new evteto.vapi.data.UnionValidator("type", factories));
+							new evteto.vapi.data.UnionValidator("type", unionCases));
 						return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.vm.hardware.cdrom.backing_info", fields, 
 										typeof(CdromTypes.BackingInfo), validators, 
 										false, null);}))
@@ -88,17 +88,17 @@ namespace evteto.vcenter.vm.hardware {
 						validators = 
 										new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(1);
 
-						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> factories = 
+						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> unionCases = 
 								 new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
-						factories.Add("ISO_FILE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("ISO_FILE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("iso_file", false)});
-						factories.Add("HOST_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("HOST_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("host_device", true), 
 										new evteto.vapi.data.UnionValidator.FieldData("device_access_type", true)});
-						factories.Add("CLIENT_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("CLIENT_DEVICE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("device_access_type", true)});
 						validators.Add(
-							new evteto.vapi.data.UnionValidator("type", factories));
+							new evteto.vapi.data.UnionValidator("type", unionCases));
 						return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.vm.hardware.cdrom.backing_spec", fields, 
 										typeof(CdromTypes.BackingSpec), validators, 
 										false, null);}))
@@ -147,14 +147,14 @@ namespace evteto.vcenter.vm.hardware {
 						validators = 
 										new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(1);
 
-						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> factories = 
+						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> unionCases = 
 								 new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
-						factories.Add("IDE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("IDE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("ide", false)});
-						factories.Add("SATA", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("SATA", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("sata", false)});
 						validators.Add(
-							new evteto.vapi.data.UnionValidator("type", factories));
+							new evteto.vapi.data.UnionValidator("type", unionCases));
 						return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.vm.hardware.cdrom.info", fields, 
 										typeof(CdromTypes.Info), validators, 
 										false, null);}))
@@ -207,14 +207,14 @@ namespace evteto.vcenter.vm.hardware {
 						validators = 
 										new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(1);
 
-						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> factories = 
+						System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> unionCases = 
 								 new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
-						factories.Add("IDE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("IDE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("ide", true)});
-						factories.Add("SATA", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
+						unionCases.Add("SATA", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {
 										new evteto.vapi.data.UnionValidator.FieldData("sata", true)});
 						validators.Add(
-							new evteto.vapi.data.UnionValidator("type", factories));
+							new evteto.vapi.data.UnionValidator("type", unionCases));
 						return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.vm.hardware.cdrom.create_spec", fields, 
 										typeof(CdromTypes.CreateSpec), validators, 
 										false, null);}))
