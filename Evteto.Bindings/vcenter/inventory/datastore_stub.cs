@@ -20,10 +20,10 @@ namespace evteto.vcenter.inventory {
 		}
 
 		public Dictionary<String, DatastoreTypes.Info> Find(List<String> datastores, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(DatastoreDefinitions.findInput.Value, converter);
-			_ct.AddStructField("datastores", datastores);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(DatastoreDefinitions.findInput.Value, converter);
+			_argsBuilder.AddStructField("datastores", datastores);
 
-			return base.InvokeMethod<Dictionary<String, DatastoreTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _ct,
+			return base.InvokeMethod<Dictionary<String, DatastoreTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _argsBuilder,
 				DatastoreDefinitions.findInput.Value, DatastoreDefinitions.findOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
@@ -36,10 +36,10 @@ namespace evteto.vcenter.inventory {
 		}
 
 		public Task<Dictionary<String, DatastoreTypes.Info>> FindAsync(List<String> datastores, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(DatastoreDefinitions.findInput.Value, converter);
-			_ct.AddStructField("datastores", datastores);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(DatastoreDefinitions.findInput.Value, converter);
+			_argsBuilder.AddStructField("datastores", datastores);
 
-			return base.InvokeMethodAsync<Dictionary<String, DatastoreTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _ct,
+			return base.InvokeMethodAsync<Dictionary<String, DatastoreTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _argsBuilder,
 				DatastoreDefinitions.findInput.Value, DatastoreDefinitions.findOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),

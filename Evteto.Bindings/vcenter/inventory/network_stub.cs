@@ -20,10 +20,10 @@ namespace evteto.vcenter.inventory {
 		}
 
 		public Dictionary<String, NetworkTypes.Info> Find(List<String> networks, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(NetworkDefinitions.findInput.Value, converter);
-			_ct.AddStructField("networks", networks);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(NetworkDefinitions.findInput.Value, converter);
+			_argsBuilder.AddStructField("networks", networks);
 
-			return base.InvokeMethod<Dictionary<String, NetworkTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _ct,
+			return base.InvokeMethod<Dictionary<String, NetworkTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _argsBuilder,
 				NetworkDefinitions.findInput.Value, NetworkDefinitions.findOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
@@ -36,10 +36,10 @@ namespace evteto.vcenter.inventory {
 		}
 
 		public Task<Dictionary<String, NetworkTypes.Info>> FindAsync(List<String> networks, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(NetworkDefinitions.findInput.Value, converter);
-			_ct.AddStructField("networks", networks);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(NetworkDefinitions.findInput.Value, converter);
+			_argsBuilder.AddStructField("networks", networks);
 
-			return base.InvokeMethodAsync<Dictionary<String, NetworkTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _ct,
+			return base.InvokeMethodAsync<Dictionary<String, NetworkTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "find"), _argsBuilder,
 				NetworkDefinitions.findInput.Value, NetworkDefinitions.findOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
