@@ -22,7 +22,7 @@ using evteto.vapi.std.errors;
 public class SessionDefinitions {
 
     public static Lazy<StructType> info =
-        new Lazy<StructType>( (System.Func<StructType>) (() => {
+        new Lazy<StructType>( (() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 fields.Add("user", new StringType());
                 fields.Add("created_time", new DateTimeType());
@@ -30,30 +30,30 @@ public class SessionDefinitions {
                 return new StructType("com.evteto.cis.session.info", fields, typeof(SessionTypes.Info),  null, false, null);
             }));
     public static Lazy<StructType> createInput =
-        new Lazy<StructType>( (System.Func<StructType>) (() => {
+        new Lazy<StructType>( (() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 return new StructType("operation-input", fields, typeof(StructValue),  null, false, null);
             }));
     public static Lazy<IType> createOutput =
-        new Lazy<IType>( (System.Func<IType>) (() => {
+        new Lazy<IType>( (() => {
                 return new SecretType();
             }));
     public static Lazy<StructType> deleteInput =
-        new Lazy<StructType>( (System.Func<StructType>) (() => {
+        new Lazy<StructType>( (() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 return new StructType("operation-input", fields, typeof(StructValue),  null, false, null);
             }));
     public static Lazy<IType> deleteOutput =
-        new Lazy<IType>( (System.Func<IType>) (() => {
+        new Lazy<IType>( (() => {
                 return new VoidType();
             }));
     public static Lazy<StructType> get_Input =
-        new Lazy<StructType>( (System.Func<StructType>) (() => {
+        new Lazy<StructType>( (() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 return new StructType("operation-input", fields, typeof(StructValue),  null, false, null);
             }));
     public static Lazy<IType> get_Output =
-        new Lazy<IType>( (System.Func<IType>) (() => {
+        new Lazy<IType>( (() => {
                 return new TypeReferenceImpl(new Lazy<IType>( () => { return info.Value; }));
             }));
 }

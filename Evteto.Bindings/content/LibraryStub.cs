@@ -36,7 +36,7 @@ public class LibraryStub : evteto.vapi.bindings.Stub, evteto.content.Library {
         StructValueBuilder inputValue = new StructValueBuilder(LibraryDefinitions.get_Input.Value, converter);
         inputValue.AddStructField("library_id", libraryId);
         LibraryModel _taskResult = default(LibraryModel);
-        _taskResult = (LibraryModel)InvokeMethod<LibraryModel> (
+        _taskResult = InvokeMethod<LibraryModel> (
                 new MethodIdentifier(interfaceId, "get"),
                 inputValue,
                 LibraryDefinitions.get_Input.Value,
@@ -80,7 +80,7 @@ public class LibraryStub : evteto.vapi.bindings.Stub, evteto.content.Library {
     ) {
         StructValueBuilder inputValue = new StructValueBuilder(LibraryDefinitions.listInput.Value, converter);
         List<string> _taskResult = default(List<string>);
-        _taskResult = (List<string>)InvokeMethod<List<string>> (
+        _taskResult = InvokeMethod<List<string>> (
                 new MethodIdentifier(interfaceId, "list"),
                 inputValue,
                 LibraryDefinitions.listInput.Value,
@@ -122,7 +122,7 @@ public class LibraryStub : evteto.vapi.bindings.Stub, evteto.content.Library {
         StructValueBuilder inputValue = new StructValueBuilder(LibraryDefinitions.findInput.Value, converter);
         inputValue.AddStructField("spec", spec);
         List<string> _taskResult = default(List<string>);
-        _taskResult = (List<string>)InvokeMethod<List<string>> (
+        _taskResult = InvokeMethod<List<string>> (
                 new MethodIdentifier(interfaceId, "find"),
                 inputValue,
                 LibraryDefinitions.findInput.Value,

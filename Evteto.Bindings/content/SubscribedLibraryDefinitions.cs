@@ -13,20 +13,20 @@ namespace evteto.content {
                 var structFields = new Dictionary<string, IType> {
                     { "status", new EnumType(typeof(SubscribedLibraryTypes.ProbeResult.Status)) },
                     { "ssl_thumbprint", new OptionalType(new StringType()) },
-                    { "error_messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => (IType) evteto.vapi.std.StructDefinitions.localizableMessage.Value))) },
+                    { "error_messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))) },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("com.evteto.content.subscribed_library.probe_result", structFields, typeof(SubscribedLibraryTypes.ProbeResult), structValidators, false, (List<string>) null);
+                return new StructType("com.evteto.content.subscribed_library.probe_result", structFields, typeof(SubscribedLibraryTypes.ProbeResult), structValidators, false, null);
         });
         public static Lazy<StructType> createInput = new Lazy<StructType>(
             () =>
             {
                 var structFields = new Dictionary<string, IType> {
                     { "client_token", new OptionalType(new StringType()) },
-                    { "create_spec", new TypeReferenceImpl(new Lazy<IType>(() => (IType) StructDefinitions.libraryModel.Value)) },
+                    { "create_spec", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.libraryModel.Value)) },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> createOutput = new Lazy<IType>(
             () =>
@@ -40,7 +40,7 @@ namespace evteto.content {
                     { "library_id", new IdType("com.evteto.content.Library") },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> deleteOutput = new Lazy<IType>(
             () =>
@@ -54,7 +54,7 @@ namespace evteto.content {
                     { "library_id", new IdType("com.evteto.content.Library") },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> evictOutput = new Lazy<IType>(
             () =>
@@ -68,19 +68,19 @@ namespace evteto.content {
                     { "library_id", new IdType("com.evteto.content.Library") },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> get_Output = new Lazy<IType>(
             () =>
             {
-                return new TypeReferenceImpl(new Lazy<IType>(() => (IType) StructDefinitions.libraryModel.Value));
+                return new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.libraryModel.Value));
         });
         public static Lazy<StructType> listInput = new Lazy<StructType>(
             () =>
             {
                 var structFields = new Dictionary<string, IType> { };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> listOutput = new Lazy<IType>(
             () =>
@@ -94,7 +94,7 @@ namespace evteto.content {
                     { "library_id", new IdType("com.evteto.content.Library") },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> syncOutput = new Lazy<IType>(
             () =>
@@ -106,10 +106,10 @@ namespace evteto.content {
             {
                 var structFields = new Dictionary<string, IType> {
                     { "library_id", new IdType("com.evteto.content.Library") },
-                    { "update_spec", new TypeReferenceImpl(new Lazy<IType>(() => (IType) StructDefinitions.libraryModel.Value)) },
+                    { "update_spec", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.libraryModel.Value)) },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> updateOutput = new Lazy<IType>(
             () =>
@@ -120,15 +120,15 @@ namespace evteto.content {
             () =>
             {
                 var structFields = new Dictionary<string, IType> {
-                    { "subscription_info", new TypeReferenceImpl(new Lazy<IType>(() => (IType) evteto.content.library.StructDefinitions.subscriptionInfo.Value)) },
+                    { "subscription_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.content.library.StructDefinitions.subscriptionInfo.Value)) },
                 };
                 var structValidators = (List<ConstraintValidator>) null;
-                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, (List<string>) null);
+                return new StructType("operation-input", structFields, typeof(StructValue), structValidators, false, null);
         });
         public static Lazy<IType> probeOutput = new Lazy<IType>(
             () =>
             {
-                return new TypeReferenceImpl(new Lazy<IType>(() => (IType) probeResult.Value));
+                return new TypeReferenceImpl(new Lazy<IType>(() => probeResult.Value));
         });
     }
 }

@@ -177,19 +177,19 @@ sealed public class CategoryModel : IStaticStructure, IStructure {
     }
 
     public T _ConvertTo<T>() where T: IStructure {
-        return BindingsUtil.ConvertTo<T>(this as IStructure);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     public override Boolean Equals(Object obj) {
-        return BindingsUtil.AreEqual(this as IStaticStructure, obj);
+        return BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return BindingsUtil.ComputeHashCode(this as IStaticStructure);
+        return BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return BindingsUtil.ConvertToString(this as IStaticStructure, __origStructValue);
+        return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     private static StructValue CreateEmptyStructValue() {
@@ -263,7 +263,7 @@ sealed public class CategoryModel : IStaticStructure, IStructure {
                  throw new NullReferenceException();
              }
              if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                 return NAME_TO_VALUE_MAP[name] as Cardinality;
+                 return NAME_TO_VALUE_MAP[name];
              }
              return new Cardinality(name, Values._UNKNOWN);
          }

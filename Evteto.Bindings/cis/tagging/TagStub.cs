@@ -16,7 +16,7 @@ namespace evteto.cis.tagging {
 
         public string Create( 
             TagTypes.CreateSpec createSpec) {
-            return Create(createSpec, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return Create(createSpec, null, null);
         }
 
         public string Create( 
@@ -32,7 +32,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task<string> CreateAsync( 
             TagTypes.CreateSpec createSpec) {
-            return CreateAsync(createSpec, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return CreateAsync(createSpec, null, null);
         }
 
         public System.Threading.Tasks.Task<string> CreateAsync( 
@@ -46,7 +46,7 @@ namespace evteto.cis.tagging {
 
         public TagModel Get( 
             string tagId) {
-            return Get(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return Get(tagId, null, null);
         }
 
         public TagModel Get( 
@@ -62,7 +62,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task<TagModel> GetAsync( 
             string tagId) {
-            return GetAsync(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return GetAsync(tagId, null, null);
         }
 
         public System.Threading.Tasks.Task<TagModel> GetAsync( 
@@ -77,7 +77,7 @@ namespace evteto.cis.tagging {
         public void Update( 
             string tagId,
             TagTypes.UpdateSpec updateSpec) {
-            Update(tagId, updateSpec, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            Update(tagId, updateSpec, null, null);
         }
 
         public void Update( 
@@ -94,7 +94,7 @@ namespace evteto.cis.tagging {
         public System.Threading.Tasks.Task UpdateAsync( 
             string tagId,
             TagTypes.UpdateSpec updateSpec) {
-            return UpdateAsync(tagId, updateSpec, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return UpdateAsync(tagId, updateSpec, null, null);
         }
 
         public System.Threading.Tasks.Task UpdateAsync( 
@@ -110,7 +110,7 @@ namespace evteto.cis.tagging {
 
         public void Delete( 
             string tagId) {
-            Delete(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            Delete(tagId, null, null);
         }
 
         public void Delete( 
@@ -124,7 +124,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task DeleteAsync( 
             string tagId) {
-            return DeleteAsync(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return DeleteAsync(tagId, null, null);
         }
 
         public System.Threading.Tasks.Task DeleteAsync( 
@@ -137,7 +137,7 @@ namespace evteto.cis.tagging {
         }
 
         public List<string> List() {
-            return List((System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return List(null, null);
         }
 
         public List<string> List( 
@@ -150,7 +150,7 @@ namespace evteto.cis.tagging {
         }
 
         public System.Threading.Tasks.Task<List<string>> ListAsync() {
-            return ListAsync((System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListAsync(null, null);
         }
 
         public System.Threading.Tasks.Task<List<string>> ListAsync( 
@@ -162,7 +162,7 @@ namespace evteto.cis.tagging {
 
         public List<string> ListUsedTags( 
             string usedByEntity) {
-            return ListUsedTags(usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListUsedTags(usedByEntity, null, null);
         }
 
         public List<string> ListUsedTags( 
@@ -178,7 +178,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task<List<string>> ListUsedTagsAsync( 
             string usedByEntity) {
-            return ListUsedTagsAsync(usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListUsedTagsAsync(usedByEntity, null, null);
         }
 
         public System.Threading.Tasks.Task<List<string>> ListUsedTagsAsync( 
@@ -192,7 +192,7 @@ namespace evteto.cis.tagging {
 
         public List<string> ListTagsForCategory( 
             string categoryId) {
-            return ListTagsForCategory(categoryId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListTagsForCategory(categoryId, null, null);
         }
 
         public List<string> ListTagsForCategory( 
@@ -208,7 +208,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task<List<string>> ListTagsForCategoryAsync( 
             string categoryId) {
-            return ListTagsForCategoryAsync(categoryId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListTagsForCategoryAsync(categoryId, null, null);
         }
 
         public System.Threading.Tasks.Task<List<string>> ListTagsForCategoryAsync( 
@@ -223,7 +223,7 @@ namespace evteto.cis.tagging {
         public void AddToUsedBy( 
             string tagId,
             string usedByEntity) {
-            AddToUsedBy(tagId, usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            AddToUsedBy(tagId, usedByEntity, null, null);
         }
 
         public void AddToUsedBy( 
@@ -240,7 +240,7 @@ namespace evteto.cis.tagging {
         public System.Threading.Tasks.Task AddToUsedByAsync( 
             string tagId,
             string usedByEntity) {
-            return AddToUsedByAsync(tagId, usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return AddToUsedByAsync(tagId, usedByEntity, null, null);
         }
 
         public System.Threading.Tasks.Task AddToUsedByAsync( 
@@ -257,7 +257,7 @@ namespace evteto.cis.tagging {
         public void RemoveFromUsedBy( 
             string tagId,
             string usedByEntity) {
-            RemoveFromUsedBy(tagId, usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            RemoveFromUsedBy(tagId, usedByEntity, null, null);
         }
 
         public void RemoveFromUsedBy( 
@@ -274,7 +274,7 @@ namespace evteto.cis.tagging {
         public System.Threading.Tasks.Task RemoveFromUsedByAsync( 
             string tagId,
             string usedByEntity) {
-            return RemoveFromUsedByAsync(tagId, usedByEntity, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return RemoveFromUsedByAsync(tagId, usedByEntity, null, null);
         }
 
         public System.Threading.Tasks.Task RemoveFromUsedByAsync( 
@@ -290,7 +290,7 @@ namespace evteto.cis.tagging {
 
         public void RevokePropagatingPermissions( 
             string tagId) {
-            RevokePropagatingPermissions(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            RevokePropagatingPermissions(tagId, null, null);
         }
 
         public void RevokePropagatingPermissions( 
@@ -304,7 +304,7 @@ namespace evteto.cis.tagging {
 
         public System.Threading.Tasks.Task RevokePropagatingPermissionsAsync( 
             string tagId) {
-            return RevokePropagatingPermissionsAsync(tagId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return RevokePropagatingPermissionsAsync(tagId, null, null);
         }
 
         public System.Threading.Tasks.Task RevokePropagatingPermissionsAsync( 

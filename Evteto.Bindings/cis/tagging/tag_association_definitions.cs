@@ -16,7 +16,7 @@ public class TagAssociationDefinitions {
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
             "com.evteto.cis.tagging.tag_association.batch_result", fields,
-            typeof(evteto.cis.tagging.TagAssociationTypes.BatchResult), validators, false, (System.Collections.Generic.List<string>) null);
+            typeof(evteto.cis.tagging.TagAssociationTypes.BatchResult), validators, false, null);
     });
 
     public static System.Lazy<evteto.vapi.bindings.type.StructType> tagToObjects =
@@ -29,7 +29,7 @@ public class TagAssociationDefinitions {
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
             "com.evteto.cis.tagging.tag_association.tag_to_objects", fields,
-            typeof(evteto.cis.tagging.TagAssociationTypes.TagToObjects), validators, false, (System.Collections.Generic.List<string>) null);
+            typeof(evteto.cis.tagging.TagAssociationTypes.TagToObjects), validators, false, null);
     });
 
     public static System.Lazy<evteto.vapi.bindings.type.StructType> objectToTags =
@@ -41,7 +41,7 @@ public class TagAssociationDefinitions {
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
             "com.evteto.cis.tagging.tag_association.object_to_tags", fields,
-            typeof(evteto.cis.tagging.TagAssociationTypes.ObjectToTags), validators, false, (System.Collections.Generic.List<string>) null);
+            typeof(evteto.cis.tagging.TagAssociationTypes.ObjectToTags), validators, false, null);
     });
 
     public static System.Lazy<evteto.vapi.bindings.type.StructType> attachInput =
@@ -52,7 +52,7 @@ public class TagAssociationDefinitions {
         fields.Add("object_id", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> attachOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -67,7 +67,7 @@ public class TagAssociationDefinitions {
                          new evteto.vapi.bindings.type.IdType("com.evteto.cis.tagging.Tag")));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> attachMultipleTagsToObjectOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -83,7 +83,7 @@ public class TagAssociationDefinitions {
                  new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> attachTagToMultipleObjectsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -98,7 +98,7 @@ public class TagAssociationDefinitions {
         fields.Add("object_id", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> detachOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -113,7 +113,7 @@ public class TagAssociationDefinitions {
                          new evteto.vapi.bindings.type.IdType("com.evteto.cis.tagging.Tag")));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> detachMultipleTagsFromObjectOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -129,7 +129,7 @@ public class TagAssociationDefinitions {
                  new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> detachTagFromMultipleObjectsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -143,7 +143,7 @@ public class TagAssociationDefinitions {
                          "com.evteto.cis.tagging.Tag"));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> listAttachedObjectsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -158,7 +158,7 @@ public class TagAssociationDefinitions {
                  new evteto.vapi.bindings.type.IdType("com.evteto.cis.tagging.Tag")));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> listAttachedObjectsOnTagsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -172,7 +172,7 @@ public class TagAssociationDefinitions {
         fields.Add("object_id", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> listAttachedTagsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -187,7 +187,7 @@ public class TagAssociationDefinitions {
                  new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> listAttachedTagsOnObjectsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -201,7 +201,7 @@ public class TagAssociationDefinitions {
         fields.Add("object_id", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType(
-            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
+            "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> listAttachableTagsOutput =
             new System.Lazy<evteto.vapi.bindings.type.IType>(() => {

@@ -271,7 +271,7 @@ namespace evteto.content.library {
         }
         
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
         
         public override bool Equals(Object obj) {

@@ -9,7 +9,7 @@ namespace evteto.content.library.item
 
         private static StructType CreateOperationInput(Dictionary<string, IType> fields) {
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         }
 
         public static Lazy<StructType> createInput = new Lazy<StructType>(() => {

@@ -13,7 +13,7 @@ namespace evteto.content.library.item
             fields.Add("algorithm", new OptionalType(new EnumType(typeof(FileTypes.ChecksumAlgorithm))));
             fields.Add("checksum", new StringType());
             List<ConstraintValidator> validators = null;
-            return new StructType("com.evteto.content.library.item.file.checksum_info", fields, typeof(FileTypes.ChecksumInfo), validators, false, (List<string>)null);
+            return new StructType("com.evteto.content.library.item.file.checksum_info", fields, typeof(FileTypes.ChecksumInfo), validators, false, null);
         });
 
         public static Lazy<StructType> info = new Lazy<StructType>(() =>
@@ -25,7 +25,7 @@ namespace evteto.content.library.item
             fields.Add("cached", new BooleanType());
             fields.Add("version", new StringType());
             List<ConstraintValidator> validators = null;
-            return new StructType("com.evteto.content.library.item.file.info", fields, typeof(FileTypes.Info), validators, false, (List<string>)null);
+            return new StructType("com.evteto.content.library.item.file.info", fields, typeof(FileTypes.Info), validators, false, null);
         });
 
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() =>
@@ -34,7 +34,7 @@ namespace evteto.content.library.item
             fields.Add("library_item_id", new IdType("com.evteto.content.library.Item"));
             fields.Add("name", new StringType());
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> get_Output = new Lazy<IType>(() =>
@@ -47,7 +47,7 @@ namespace evteto.content.library.item
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             fields.Add("library_item_id", new IdType("com.evteto.content.library.Item"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> listOutput = new Lazy<IType>(() =>

@@ -18,7 +18,7 @@ namespace evteto.content.library.item
             fields.Add("cached", new BooleanType());
             fields.Add("version", new StringType());
             List<ConstraintValidator> validators = null;
-            return new StructType("com.evteto.content.library.item.storage.info", fields, typeof(StorageTypes.Info), validators, false, (List<string>)null);
+            return new StructType("com.evteto.content.library.item.storage.info", fields, typeof(StorageTypes.Info), validators, false, null);
         });
 
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() =>
@@ -27,7 +27,7 @@ namespace evteto.content.library.item
             fields.Add("library_item_id", new IdType("com.evteto.content.library.Item"));
             fields.Add("file_name", new StringType());
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> get_Output = new Lazy<IType>(() =>
@@ -40,7 +40,7 @@ namespace evteto.content.library.item
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             fields.Add("library_item_id", new IdType("com.evteto.content.library.Item"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> listOutput = new Lazy<IType>(() =>

@@ -66,13 +66,13 @@ namespace evteto.content.library.item {
                 return StorageDefinitions.info.Value;
             }
             public evteto.vapi.data.StructValue _GetDataValue() {
-                this.__origStructValue.SetField("storage_backing", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.storageBacking, this._GetType().GetField("storage_backing")));
-                this.__origStructValue.SetField("storage_uris", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.storageUris, this._GetType().GetField("storage_uris")));
-                this.__origStructValue.SetField("checksum_info", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.checksumInfo, this._GetType().GetField("checksum_info")));
-                this.__origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.name, this._GetType().GetField("name")));
-                this.__origStructValue.SetField("size", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.size, this._GetType().GetField("size")));
-                this.__origStructValue.SetField("cached", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.cached, this._GetType().GetField("cached")));
-                this.__origStructValue.SetField("version", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.version, this._GetType().GetField("version")));
+                this.__origStructValue.SetField("storage_backing", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.storageBacking, this._GetType().GetField("storage_backing")));
+                this.__origStructValue.SetField("storage_uris", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.storageUris, this._GetType().GetField("storage_uris")));
+                this.__origStructValue.SetField("checksum_info", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.checksumInfo, this._GetType().GetField("checksum_info")));
+                this.__origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.name, this._GetType().GetField("name")));
+                this.__origStructValue.SetField("size", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.size, this._GetType().GetField("size")));
+                this.__origStructValue.SetField("cached", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.cached, this._GetType().GetField("cached")));
+                this.__origStructValue.SetField("version", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.version, this._GetType().GetField("version")));
                 return this.__origStructValue;
             }
             public void _Validate() {
@@ -82,16 +82,16 @@ namespace evteto.content.library.item {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
             }
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
-                return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
             public override int GetHashCode() {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, this.__origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 return new evteto.vapi.data.StructValue(StorageDefinitions.info.Value.Name);

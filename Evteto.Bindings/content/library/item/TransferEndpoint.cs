@@ -28,8 +28,8 @@ namespace evteto.content.library.item {
             return evteto.content.library.item.StructDefinitions.transferEndpoint.Value;
         }
         public evteto.vapi.data.StructValue _GetDataValue() {
-            this.__origStructValue.SetField("uri", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.uri, this._GetType().GetField("uri")));
-            this.__origStructValue.SetField("ssl_certificate_thumbprint", evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.sslCertificateThumbprint, this._GetType().GetField("ssl_certificate_thumbprint")));
+            this.__origStructValue.SetField("uri", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.uri, this._GetType().GetField("uri")));
+            this.__origStructValue.SetField("ssl_certificate_thumbprint", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.sslCertificateThumbprint, this._GetType().GetField("ssl_certificate_thumbprint")));
             return this.__origStructValue;
         }
         public void _Validate() {
@@ -39,16 +39,16 @@ namespace evteto.content.library.item {
             return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, this.__origStructValue);
+            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
             return new evteto.vapi.data.StructValue(StructDefinitions.transferEndpoint.Value.Name);

@@ -88,23 +88,23 @@ namespace evteto.vapi.metadata.authentication {
 
         /// <returns> This structure converted to the given structure type</returns>
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <param name="_obj"> The object to compare with this object</param>
         /// <returns> Whether the objects are equal </returns>
         public override bool Equals(Object _obj) {
-            return BindingsUtil.AreEqual((IStaticStructure)this, _obj);
+            return BindingsUtil.AreEqual(this, _obj);
         }
 
         /// <returns> Whether two objects are same</returns>
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         /// <returns> A string representing this object</returns>
         public override String ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>

@@ -13,13 +13,13 @@ public class ComponentDefinitions {
             new Func<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>();
             List<ConstraintValidator> validators = null;
-            return (StructType) new StructType("operation-input", fields, typeof(StructValue), validators);
+            return new StructType("operation-input", fields, typeof(StructValue), validators);
             })
     );
 
     public static readonly Lazy<IType> listOutput = new Lazy<IType>(
             new Func<IType>(() => {
-            return (ListType) new ListType(new IdType("com.evteto.vapi.component"));
+            return new ListType(new IdType("com.evteto.vapi.component"));
             })
     );
 
@@ -28,7 +28,7 @@ public class ComponentDefinitions {
             Dictionary<String, IType> fields = new Dictionary<String, IType>();
             fields.Add("component_id", new IdType("com.evteto.vapi.component"));
             List<ConstraintValidator> validators = null;
-            return (StructType) new StructType("operation-input", fields, typeof(StructValue), validators);
+            return new StructType("operation-input", fields, typeof(StructValue), validators);
                 })
     );
 
@@ -44,13 +44,13 @@ public class ComponentDefinitions {
             Dictionary<String, IType> fields = new Dictionary<String, IType>();
             fields.Add("component_id", new IdType("com.evteto.vapi.component"));
             List<ConstraintValidator> validators = null;
-            return (StructType) new StructType("operation-input", fields, typeof(StructValue), validators);
+            return new StructType("operation-input", fields, typeof(StructValue), validators);
                 })
     );
 
     public static readonly Lazy<IType> fingerprintOutput = new Lazy<IType>(
             new Func<IType>(() => {
-            return (StringType) new StringType();
+            return new StringType();
             })
     );
 }

@@ -138,7 +138,7 @@ namespace evteto.vapi.metadata.metamodel {
         }
 
         public T _ConvertTo<T>() where T:IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {

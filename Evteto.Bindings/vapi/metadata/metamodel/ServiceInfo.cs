@@ -150,19 +150,19 @@ public sealed class ServiceInfo : IStaticStructure, IStructure {
             }
 
             public T _ConvertTo<T>() where T : IStructure {
-                return BindingsUtil.ConvertTo<T>((IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(System.Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override System.String ToString() {
-                return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             private static StructValue CreateEmptyStructValue() {

@@ -66,7 +66,7 @@ public sealed class ComponentData : IStaticStructure {
     }
 
     public T _ConvertTo<T>() where T : IStructure {
-        return (T)BindingsUtil.ConvertTo<T>(this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(System.Object obj) {

@@ -11,7 +11,7 @@ namespace evteto.vapi.metadata.privilege {
 			List<ConstraintValidator> checks = default(List<ConstraintValidator>);
 			return new StructType("operation-input", fields, typeof(StructValue), checks, false, null);
 		});
-		public static Lazy<IType> listOutput = new Lazy<IType>(() => {return new ListType((IType) new IdType("com.evteto.vapi.component"));});
+		public static Lazy<IType> listOutput = new Lazy<IType>(() => {return new ListType(new IdType("com.evteto.vapi.component"));});
 		public static Lazy<StructType> get_Input = new Lazy<StructType>(() => { Dictionary<string, IType> fields = new Dictionary<string, IType>();
 			fields.Add("component_id", new IdType("com.evteto.vapi.component"));
 			List<ConstraintValidator> checks = default(List<ConstraintValidator>);

@@ -19,7 +19,7 @@ namespace evteto.vapi.metadata.privilege
         {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> listOutput = new Lazy<IType>(() =>
@@ -30,7 +30,7 @@ namespace evteto.vapi.metadata.privilege
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             fields.Add("package_id", new IdType("com.evteto.vapi.package"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> get_Output = new Lazy<IType>(() =>
@@ -85,8 +85,8 @@ namespace evteto.vapi.metadata.privilege
         public StructValue _GetDataValue()
         {
             StructType structType = _GetType();
-            __origStructValue.SetField("privileges", BindingsUtil.ToDataValue((object)privileges, structType.GetField("privileges")));
-            __origStructValue.SetField("services", BindingsUtil.ToDataValue((object)services, structType.GetField("services")));
+            __origStructValue.SetField("privileges", BindingsUtil.ToDataValue(privileges, structType.GetField("privileges")));
+            __origStructValue.SetField("services", BindingsUtil.ToDataValue(services, structType.GetField("services")));
             return __origStructValue;
         }
 
@@ -102,22 +102,22 @@ namespace evteto.vapi.metadata.privilege
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString()
         {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue()
@@ -135,7 +135,7 @@ namespace evteto.vapi.metadata.privilege
 
         public List<string> List()
         {
-            return List((Action<Progress>)null, (InvocationConfig)null);
+            return List(null, null);
         }
 
         public List<string> List(Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -143,12 +143,12 @@ namespace evteto.vapi.metadata.privilege
             StructValueBuilder input = new StructValueBuilder(PackageDefinitions.listInput.Value, converter);
             return base.InvokeMethod<List<string>>(new MethodIdentifier(interfaceId, "list"), input,
                 PackageDefinitions.listInput.Value, PackageDefinitions.listOutput.Value,
-                (IEnumerable<IType>)null, _invocationConfig, _progress);
+                null, _invocationConfig, _progress);
         }
 
         public Task<List<string>> ListAsync()
         {
-            return ListAsync((Action<Progress>)null, (InvocationConfig)null);
+            return ListAsync(null, null);
         }
 
         public Task<List<string>> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -156,18 +156,18 @@ namespace evteto.vapi.metadata.privilege
             StructValueBuilder input = new StructValueBuilder(PackageDefinitions.listInput.Value, converter);
             return base.InvokeMethodAsync<List<string>>(new MethodIdentifier(interfaceId, "list"), input,
                 PackageDefinitions.listInput.Value, PackageDefinitions.listOutput.Value,
-                (IEnumerable<IType>)null, _invocationConfig, _progress);
+                null, _invocationConfig, _progress);
         }
 
         public PackageInfo Get(string packageId)
         {
-            return Get(packageId, (Action<Progress>)null, (InvocationConfig)null);
+            return Get(packageId, null, null);
         }
 
         public PackageInfo Get(string packageId, Action<Progress> _progress, InvocationConfig _invocationConfig)
         {
             StructValueBuilder input = new StructValueBuilder(PackageDefinitions.get_Input.Value, converter);
-            input.AddStructField("package_id", (object)packageId);
+            input.AddStructField("package_id", packageId);
             return base.InvokeMethod<PackageInfo>(new MethodIdentifier(interfaceId, "get"), input,
                 PackageDefinitions.get_Input.Value, PackageDefinitions.get_Output.Value,
                 GetErrorTypes(), _invocationConfig, _progress);
@@ -175,13 +175,13 @@ namespace evteto.vapi.metadata.privilege
 
         public Task<PackageInfo> GetAsync(string packageId)
         {
-            return GetAsync(packageId, (Action<Progress>)null, (InvocationConfig)null);
+            return GetAsync(packageId, null, null);
         }
 
         public Task<PackageInfo> GetAsync(string packageId, Action<Progress> _progress, InvocationConfig _invocationConfig)
         {
             StructValueBuilder input = new StructValueBuilder(PackageDefinitions.get_Input.Value, converter);
-            input.AddStructField("package_id", (object)packageId);
+            input.AddStructField("package_id", packageId);
             return base.InvokeMethodAsync<PackageInfo>(new MethodIdentifier(interfaceId, "get"), input,
                 PackageDefinitions.get_Input.Value, PackageDefinitions.get_Output.Value,
                 GetErrorTypes(), _invocationConfig, _progress);
@@ -249,8 +249,8 @@ namespace evteto.vapi.metadata.privilege
         public StructValue _GetDataValue()
         {
             StructType structType = _GetType();
-            __origStructValue.SetField("property_path", BindingsUtil.ToDataValue((object)propertyPath, structType.GetField("property_path")));
-            __origStructValue.SetField("privileges", BindingsUtil.ToDataValue((object)privileges, structType.GetField("privileges")));
+            __origStructValue.SetField("property_path", BindingsUtil.ToDataValue(propertyPath, structType.GetField("property_path")));
+            __origStructValue.SetField("privileges", BindingsUtil.ToDataValue(privileges, structType.GetField("privileges")));
             return __origStructValue;
         }
 
@@ -266,22 +266,22 @@ namespace evteto.vapi.metadata.privilege
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString()
         {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue()

@@ -19,7 +19,7 @@ namespace evteto.vapi.metadata.privilege
         {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> listOutput = new Lazy<IType>(() =>
@@ -30,7 +30,7 @@ namespace evteto.vapi.metadata.privilege
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             fields.Add("service_id", new IdType("com.evteto.vapi.service"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> get_Output = new Lazy<IType>(() =>
@@ -73,7 +73,7 @@ namespace evteto.vapi.metadata.privilege
 
         public StructValue _GetDataValue()
         {
-            __origStructValue.SetField("operations", BindingsUtil.ToDataValue((object)operations, _GetType().GetField("operations")));
+            __origStructValue.SetField("operations", BindingsUtil.ToDataValue(operations, _GetType().GetField("operations")));
             return __origStructValue;
         }
 
@@ -89,22 +89,22 @@ namespace evteto.vapi.metadata.privilege
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString()
         {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue()
@@ -122,7 +122,7 @@ namespace evteto.vapi.metadata.privilege
 
         public List<string> List()
         {
-            return List((Action<Progress>)null, (InvocationConfig)null);
+            return List(null, null);
         }
 
         public List<string> List(Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -130,12 +130,12 @@ namespace evteto.vapi.metadata.privilege
             StructValueBuilder input = new StructValueBuilder(ServiceDefinitions.listInput.Value, converter);
             return base.InvokeMethod<List<string>>(new MethodIdentifier(interfaceId, "list"), input,
                 ServiceDefinitions.listInput.Value, ServiceDefinitions.listOutput.Value,
-                (IEnumerable<IType>)null, _invocationConfig, _progress);
+                null, _invocationConfig, _progress);
         }
 
         public Task<List<string>> ListAsync()
         {
-            return ListAsync((Action<Progress>)null, (InvocationConfig)null);
+            return ListAsync(null, null);
         }
 
         public Task<List<string>> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -143,18 +143,18 @@ namespace evteto.vapi.metadata.privilege
             StructValueBuilder input = new StructValueBuilder(ServiceDefinitions.listInput.Value, converter);
             return base.InvokeMethodAsync<List<string>>(new MethodIdentifier(interfaceId, "list"), input,
                 ServiceDefinitions.listInput.Value, ServiceDefinitions.listOutput.Value,
-                (IEnumerable<IType>)null, _invocationConfig, _progress);
+                null, _invocationConfig, _progress);
         }
 
         public ServiceInfo Get(string serviceId)
         {
-            return Get(serviceId, (Action<Progress>)null, (InvocationConfig)null);
+            return Get(serviceId, null, null);
         }
 
         public ServiceInfo Get(string serviceId, Action<Progress> _progress, InvocationConfig _invocationConfig)
         {
             StructValueBuilder input = new StructValueBuilder(ServiceDefinitions.get_Input.Value, converter);
-            input.AddStructField("service_id", (object)serviceId);
+            input.AddStructField("service_id", serviceId);
             return base.InvokeMethod<ServiceInfo>(new MethodIdentifier(interfaceId, "get"), input,
                 ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value,
                 GetErrorTypes(), _invocationConfig, _progress);
@@ -162,13 +162,13 @@ namespace evteto.vapi.metadata.privilege
 
         public Task<ServiceInfo> GetAsync(string serviceId)
         {
-            return GetAsync(serviceId, (Action<Progress>)null, (InvocationConfig)null);
+            return GetAsync(serviceId, null, null);
         }
 
         public Task<ServiceInfo> GetAsync(string serviceId, Action<Progress> _progress, InvocationConfig _invocationConfig)
         {
             StructValueBuilder input = new StructValueBuilder(ServiceDefinitions.get_Input.Value, converter);
-            input.AddStructField("service_id", (object)serviceId);
+            input.AddStructField("service_id", serviceId);
             return base.InvokeMethodAsync<ServiceInfo>(new MethodIdentifier(interfaceId, "get"), input,
                 ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value,
                 GetErrorTypes(), _invocationConfig, _progress);

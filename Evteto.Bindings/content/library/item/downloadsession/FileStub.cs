@@ -52,7 +52,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         listInputValue.AddStructField("download_session_id", downloadSessionId);
 
         System.Collections.Generic.List<FileTypes.Info> result = null;
-            result = (System.Collections.Generic.List<FileTypes.Info>) InvokeMethod<System.Collections.Generic.List<FileTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), 
+            result = InvokeMethod<System.Collections.Generic.List<FileTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), 
             listInputValue, FileDefinitions.listInput.Value, FileDefinitions.listOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}
                 , _invocationConfig, _progress);
@@ -157,7 +157,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         prepareInputValue.AddStructField("endpoint_type", endpointType);
 
         FileTypes.Info result = null;
-            result = (FileTypes.Info) InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "prepare"), 
+            result = InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "prepare"), 
             prepareInputValue, FileDefinitions.prepareInput.Value, FileDefinitions.prepareOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}
                 , _invocationConfig, _progress);
@@ -275,7 +275,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         getInputValue.AddStructField("file_name", fileName);
 
         FileTypes.Info result = null;
-            result = (FileTypes.Info) InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
+            result = InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
             getInputValue, FileDefinitions.get_Input.Value, FileDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value))}
                 , _invocationConfig, _progress);

@@ -54,7 +54,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         validateInputValue.AddStructField("update_session_id", updateSessionId);
 
         FileTypes.ValidationResult result = null;
-            result = (FileTypes.ValidationResult) InvokeMethod<FileTypes.ValidationResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "validate"), 
+            result = InvokeMethod<FileTypes.ValidationResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "validate"), 
             validateInputValue, FileDefinitions.validateInput.Value, FileDefinitions.validateOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}
                 , _invocationConfig, _progress);
@@ -168,7 +168,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         addInputValue.AddStructField("file_spec", fileSpec);
 
         FileTypes.Info result = null;
-            result = (FileTypes.Info) InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), 
+            result = InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), 
             addInputValue, FileDefinitions.add_Input.Value, FileDefinitions.add_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}
                 , _invocationConfig, _progress);
@@ -378,7 +378,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         listInputValue.AddStructField("update_session_id", updateSessionId);
 
         System.Collections.Generic.List<FileTypes.Info> result = null;
-            result = (System.Collections.Generic.List<FileTypes.Info>) InvokeMethod<System.Collections.Generic.List<FileTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), 
+            result = InvokeMethod<System.Collections.Generic.List<FileTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), 
             listInputValue, FileDefinitions.listInput.Value, FileDefinitions.listOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}
                 , _invocationConfig, _progress);
@@ -468,7 +468,7 @@ public class FileStub : evteto.vapi.bindings.Stub, File, evteto.vapi.bindings.IS
         getInputValue.AddStructField("file_name", fileName);
 
         FileTypes.Info result = null;
-            result = (FileTypes.Info) InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
+            result = InvokeMethod<FileTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
             getInputValue, FileDefinitions.get_Input.Value, FileDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>
                 {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value))}
                 , _invocationConfig, _progress);

@@ -13,13 +13,13 @@ namespace evteto.vapi.metadata.metamodel.service {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 fields.Add("service_id", new IdType("com.evteto.vapi.service"));
                 List<ConstraintValidator> validators = null;
-                return (StructType) new StructType("operation-input", fields, typeof(StructValue), validators);
+                return new StructType("operation-input", fields, typeof(StructValue), validators);
                 })
         );
 
         public static readonly Lazy<IType> listOutput = new Lazy<IType>(
                 new Func<IType>(() => {
-                return (ListType) new ListType(new IdType("com.evteto.vapi.operation"));
+                return new ListType(new IdType("com.evteto.vapi.operation"));
                 })
         );
 
@@ -29,7 +29,7 @@ namespace evteto.vapi.metadata.metamodel.service {
                 fields.Add("service_id", new IdType("com.evteto.vapi.service"));
                 fields.Add("operation_id", new IdType("com.evteto.vapi.operation"));
                 List<ConstraintValidator> validators = null;
-                return (StructType) new StructType("operation-input", fields, typeof(StructValue), validators);
+                return new StructType("operation-input", fields, typeof(StructValue), validators);
                     })
         );
 
