@@ -68,8 +68,7 @@ namespace evteto.vapi.metadata.authentication {
 
             StructValueBuilder builder = new StructValueBuilder(inputValue, converter);
 
-            System.Threading.Tasks.Task<System.Collections.Generic.List<string>> _task = this.InvokeMethodAsync<System.Collections.Generic.List<string>>(new MethodIdentifier(interfaceId,"list"), builder, inputValue, ServiceDefinitions.listOutput.Value, null, _invocationConfig, _progress);
-            return _task;
+            return this.InvokeMethodAsync<System.Collections.Generic.List<string>>(new MethodIdentifier(interfaceId,"list"), builder, inputValue, ServiceDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         }
 
         /// <summary>
@@ -141,8 +140,7 @@ namespace evteto.vapi.metadata.authentication {
                 new Type.TypeReferenceImpl(new Lazy<Type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             };
 
-            System.Threading.Tasks.Task<ServiceInfo> _task = this.InvokeMethodAsync<ServiceInfo>(new MethodIdentifier(interfaceId,"get"), builder, inputValue, ServiceDefinitions.get_Output.Value, errors, _invocationConfig, _progress);
-            return _task;
+            return this.InvokeMethodAsync<ServiceInfo>(new MethodIdentifier(interfaceId,"get"), builder, inputValue, ServiceDefinitions.get_Output.Value, errors, _invocationConfig, _progress);
         }
     }
 }

@@ -21,8 +21,7 @@ public class SourceDefinitions {
         fieldsToRequireInUnion_info.Add("FILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("filepath", false)});
         fieldsToRequireInUnion_info.Add("REMOTE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("address", false)});
         validators_info.Add(new UnionValidator("type", fieldsToRequireInUnion_info));
-        var structDef_info = new StructType("com.evteto.vapi.metadata.cli.source.info", fieldMap_info, typeof(SourceTypes.Info), validators_info, false, null);
-        return structDef_info;
+        return new StructType("com.evteto.vapi.metadata.cli.source.info", fieldMap_info, typeof(SourceTypes.Info), validators_info, false, null);
     });
     public static Lazy<StructType> createSpec = new Lazy<StructType>(() => {
         Dictionary<string, IType> fieldMap_createSpec = new Dictionary<string, IType> ();
@@ -36,8 +35,7 @@ public class SourceDefinitions {
         fieldsToRequireInUnion_createSpec.Add("FILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("filepath", false)});
         fieldsToRequireInUnion_createSpec.Add("REMOTE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("address", false)});
         validators_createSpec.Add(new UnionValidator("type", fieldsToRequireInUnion_createSpec));
-        var structDef_createSpec = new StructType("com.evteto.vapi.metadata.cli.source.create_spec", fieldMap_createSpec, typeof(SourceTypes.CreateSpec), validators_createSpec, false, null);
-        return structDef_createSpec;
+        return new StructType("com.evteto.vapi.metadata.cli.source.create_spec", fieldMap_createSpec, typeof(SourceTypes.CreateSpec), validators_createSpec, false, null);
     });
 
     public static Lazy<StructType> createInput = new Lazy<StructType>(() => {
@@ -47,8 +45,7 @@ public class SourceDefinitions {
             return createSpec.Value;
         })));
         List<ConstraintValidator> validators_createInput = null;
-        var structDef_createInput = new StructType("operation-input", fieldMap_createInput, typeof(StructValue), validators_createInput, false, null);
-        return structDef_createInput;
+        return new StructType("operation-input", fieldMap_createInput, typeof(StructValue), validators_createInput, false, null);
     });
     public static Lazy<IType> createOutput = new Lazy<IType>(() => {
         return new VoidType();
@@ -58,8 +55,7 @@ public class SourceDefinitions {
         Dictionary<string, IType> fieldMap_deleteInput = new Dictionary<string, IType> ();
                                 fieldMap_deleteInput.Add("source_id", new IdType("com.evteto.vapi.metadata.source"));
         List<ConstraintValidator> validators_deleteInput = null;
-        var structDef_deleteInput = new StructType("operation-input", fieldMap_deleteInput, typeof(StructValue), validators_deleteInput, false, null);
-        return structDef_deleteInput;
+        return new StructType("operation-input", fieldMap_deleteInput, typeof(StructValue), validators_deleteInput, false, null);
     });
     public static Lazy<IType> deleteOutput = new Lazy<IType>(() => {
         return new VoidType();
@@ -69,8 +65,7 @@ public class SourceDefinitions {
         Dictionary<string, IType> fieldMap_get_Input = new Dictionary<string, IType> ();
                                 fieldMap_get_Input.Add("source_id", new IdType("com.evteto.vapi.metadata.source"));
         List<ConstraintValidator> validators_get_Input = null;
-        var structDef_get_Input = new StructType("operation-input", fieldMap_get_Input, typeof(StructValue), validators_get_Input, false, null);
-        return structDef_get_Input;
+        return new StructType("operation-input", fieldMap_get_Input, typeof(StructValue), validators_get_Input, false, null);
     });
     public static Lazy<IType> get_Output = new Lazy<IType>(() => {
         return new TypeReferenceImpl(new Lazy<IType>(()=> {
@@ -81,8 +76,7 @@ public class SourceDefinitions {
     public static Lazy<StructType> listInput = new Lazy<StructType>(() => {
         Dictionary<string, IType> fieldMap_listInput = new Dictionary<string, IType> ();
         List<ConstraintValidator> validators_listInput = null;
-        var structDef_listInput = new StructType("operation-input", fieldMap_listInput, typeof(StructValue), validators_listInput, false, null);
-        return structDef_listInput;
+        return new StructType("operation-input", fieldMap_listInput, typeof(StructValue), validators_listInput, false, null);
     });
     public static Lazy<IType> listOutput = new Lazy<IType>(() => {
         return new ListType(new IdType("com.evteto.vapi.metadata.source"));
@@ -92,8 +86,7 @@ public class SourceDefinitions {
         Dictionary<string, IType> fieldMap_reloadInput = new Dictionary<string, IType> ();
                                 fieldMap_reloadInput.Add("source_id", new OptionalType(new IdType("com.evteto.vapi.metadata.source")));
         List<ConstraintValidator> validators_reloadInput = null;
-        var structDef_reloadInput = new StructType("operation-input", fieldMap_reloadInput, typeof(StructValue), validators_reloadInput, false, null);
-        return structDef_reloadInput;
+        return new StructType("operation-input", fieldMap_reloadInput, typeof(StructValue), validators_reloadInput, false, null);
     });
     public static Lazy<IType> reloadOutput = new Lazy<IType>(() => {
         return new VoidType();
@@ -103,8 +96,7 @@ public class SourceDefinitions {
         Dictionary<string, IType> fieldMap_fingerprintInput = new Dictionary<string, IType> ();
                                 fieldMap_fingerprintInput.Add("source_id", new OptionalType(new IdType("com.evteto.vapi.metadata.source")));
         List<ConstraintValidator> validators_fingerprintInput = null;
-        var structDef_fingerprintInput = new StructType("operation-input", fieldMap_fingerprintInput, typeof(StructValue), validators_fingerprintInput, false, null);
-        return structDef_fingerprintInput;
+        return new StructType("operation-input", fieldMap_fingerprintInput, typeof(StructValue), validators_fingerprintInput, false, null);
     });
     public static Lazy<IType> fingerprintOutput = new Lazy<IType>(() => {
         return new StringType();

@@ -128,10 +128,9 @@ public class SourceStub : Stub, Source {
         StructValueBuilder _inputBuilder = new StructValueBuilder(SourceDefinitions.get_Input.Value, this.converter);
         _inputBuilder.AddStructField("source_id", sourceId);
         MethodIdentifier _methodIdentifier = new MethodIdentifier(interfaceId, "get");
-        SourceTypes.Info _returnValue = this.InvokeMethod<SourceTypes.Info>(_methodIdentifier, _inputBuilder, SourceDefinitions.get_Input.Value, SourceDefinitions.get_Output.Value,
+        return this.InvokeMethod<SourceTypes.Info>(_methodIdentifier, _inputBuilder, SourceDefinitions.get_Input.Value, SourceDefinitions.get_Output.Value,
                 new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
-        return _returnValue;
     }
 
     /// <summary>
@@ -174,9 +173,8 @@ public class SourceStub : Stub, Source {
     public List<System.String> List(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _inputBuilder = new StructValueBuilder(SourceDefinitions.listInput.Value, this.converter);
         MethodIdentifier _methodIdentifier = new MethodIdentifier(interfaceId, "list");
-        List<System.String> _returnValue = this.InvokeMethod<List<System.String>>(_methodIdentifier, _inputBuilder, SourceDefinitions.listInput.Value, SourceDefinitions.listOutput.Value,
+        return this.InvokeMethod<List<System.String>>(_methodIdentifier, _inputBuilder, SourceDefinitions.listInput.Value, SourceDefinitions.listOutput.Value,
                 null, _invocationConfig, _progress);
-        return _returnValue;
     }
 
     /// <summary>
@@ -262,10 +260,9 @@ public class SourceStub : Stub, Source {
         StructValueBuilder _inputBuilder = new StructValueBuilder(SourceDefinitions.fingerprintInput.Value, this.converter);
         _inputBuilder.AddStructField("source_id", sourceId);
         MethodIdentifier _methodIdentifier = new MethodIdentifier(interfaceId, "fingerprint");
-        System.String _returnValue = this.InvokeMethod<System.String>(_methodIdentifier, _inputBuilder, SourceDefinitions.fingerprintInput.Value, SourceDefinitions.fingerprintOutput.Value,
+        return this.InvokeMethod<System.String>(_methodIdentifier, _inputBuilder, SourceDefinitions.fingerprintInput.Value, SourceDefinitions.fingerprintOutput.Value,
                 new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
-        return _returnValue;
     }
 
     /// <summary>

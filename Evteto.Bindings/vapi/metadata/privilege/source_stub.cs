@@ -197,8 +197,7 @@ public class SourceStub : evteto.vapi.bindings.Stub, Source, evteto.vapi.binding
     public SourceTypes.Info Get(string sourceId, System.Action<VapiStd.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argumentBuilder = new StructValueBuilder(SourceDefinitions.get_Input.Value, converter);
         _argumentBuilder.AddStructField("source_id", sourceId);
-        SourceTypes.Info _resultData = base.InvokeMethod<SourceTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, SourceDefinitions.get_Input.Value, SourceDefinitions.get_Output.Value,new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))} ,  _invocationConfig,  _progress);
-        return _resultData;
+        return base.InvokeMethod<SourceTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, SourceDefinitions.get_Input.Value, SourceDefinitions.get_Output.Value,new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))} ,  _invocationConfig,  _progress);
     }
 
     /// <summary>
@@ -257,8 +256,7 @@ public class SourceStub : evteto.vapi.bindings.Stub, Source, evteto.vapi.binding
     /// instance of System.Collections.Generic.List<System.String>.</return>
     public System.Collections.Generic.List<string> List(System.Action<VapiStd.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argumentBuilder = new StructValueBuilder(SourceDefinitions.listInput.Value, converter);
-        System.Collections.Generic.List<string> _resultData = base.InvokeMethod<System.Collections.Generic.List<string>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, SourceDefinitions.listInput.Value, SourceDefinitions.listOutput.Value,null ,  _invocationConfig,  _progress);
-        return _resultData;
+        return base.InvokeMethod<System.Collections.Generic.List<string>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, SourceDefinitions.listInput.Value, SourceDefinitions.listOutput.Value,null ,  _invocationConfig,  _progress);
     }
 
     /// <summary>
@@ -387,8 +385,7 @@ public class SourceStub : evteto.vapi.bindings.Stub, Source, evteto.vapi.binding
     public string Fingerprint(string sourceId, System.Action<VapiStd.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argumentBuilder = new StructValueBuilder(SourceDefinitions.fingerprintInput.Value, converter);
         _argumentBuilder.AddStructField("source_id", sourceId);
-        string _resultData = base.InvokeMethod<string>(new MethodIdentifier(interfaceId, "fingerprint"), _argumentBuilder, SourceDefinitions.fingerprintInput.Value, SourceDefinitions.fingerprintOutput.Value,new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))} ,  _invocationConfig,  _progress);
-        return _resultData;
+        return base.InvokeMethod<string>(new MethodIdentifier(interfaceId, "fingerprint"), _argumentBuilder, SourceDefinitions.fingerprintInput.Value, SourceDefinitions.fingerprintOutput.Value,new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))} ,  _invocationConfig,  _progress);
     }
 
     /// <summary>
