@@ -1,57 +1,57 @@
 namespace evteto.content {
 public class LocalLibraryStub : evteto.vapi.bindings.Stub, evteto.content.LocalLibrary, evteto.vapi.bindings.IService {
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccad6 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> createInvalidArgumentErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccad7 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> createUnsupportedErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccad8 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> createAsyncInvalidArgumentErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccad9 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> createAsyncUnsupportedErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccada = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> deleteInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccadb = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> deleteNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccadc = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> deleteAsyncInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccadd = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> deleteAsyncNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccade = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> getNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccadf = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> getInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae0 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> getAsyncNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae1 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> getAsyncInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae2 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae3 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae4 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateInvalidArgumentErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae5 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateAsyncNotFoundErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae6 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateAsyncInvalidElementTypeErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value;
 };
-private static System.Func<evteto.vapi.bindings.type.IType> _invokeoperation_9b1ccae7 = () => {
+private static System.Func<evteto.vapi.bindings.type.IType> updateAsyncInvalidArgumentErrorType = () => {
 return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 };
 
@@ -86,7 +86,7 @@ public string Create(string clientToken, evteto.content.LibraryModel createSpec,
 
     string output = default(string);
     output = base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "create"), builder,
-                                    evteto.content.LocalLibraryDefinitions.createInput.Value, evteto.content.LocalLibraryDefinitions.createOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccad6)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccad7))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.createInput.Value, evteto.content.LocalLibraryDefinitions.createOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(createInvalidArgumentErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(createUnsupportedErrorType))}, _invocationConfig, _progress);
     return output;
 }
 
@@ -99,7 +99,7 @@ public System.Threading.Tasks.Task<string> CreateAsync(string clientToken, evtet
     builder.AddStructField("client_token", clientToken);
     builder.AddStructField("create_spec", createSpec);
     return base.InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "create"), builder,
-                                    evteto.content.LocalLibraryDefinitions.createInput.Value, evteto.content.LocalLibraryDefinitions.createOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccad8)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccad9))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.createInput.Value, evteto.content.LocalLibraryDefinitions.createOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(createAsyncInvalidArgumentErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(createAsyncUnsupportedErrorType))}, _invocationConfig, _progress);
 }
 
 
@@ -129,7 +129,7 @@ public void Delete(string libraryId, System.Action<evteto.vapi.std.Progress> _pr
 
     object output = default(object);
     output = base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"), builder,
-                                    evteto.content.LocalLibraryDefinitions.deleteInput.Value, evteto.content.LocalLibraryDefinitions.deleteOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccada)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccadb))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.deleteInput.Value, evteto.content.LocalLibraryDefinitions.deleteOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(deleteInvalidElementTypeErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(deleteNotFoundErrorType))}, _invocationConfig, _progress);
 }
 
 public System.Threading.Tasks.Task DeleteAsync(string libraryId) {
@@ -140,7 +140,7 @@ public System.Threading.Tasks.Task DeleteAsync(string libraryId, System.Action<e
     evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.content.LocalLibraryDefinitions.deleteInput.Value, this.converter);
     builder.AddStructField("library_id", libraryId);
     return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"), builder,
-                                    evteto.content.LocalLibraryDefinitions.deleteInput.Value, evteto.content.LocalLibraryDefinitions.deleteOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccadc)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccadd))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.deleteInput.Value, evteto.content.LocalLibraryDefinitions.deleteOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(deleteAsyncInvalidElementTypeErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(deleteAsyncNotFoundErrorType))}, _invocationConfig, _progress);
 }
 
 
@@ -181,7 +181,7 @@ public evteto.content.LibraryModel Get(string libraryId, System.Action<evteto.va
 
     evteto.content.LibraryModel output = default(evteto.content.LibraryModel);
     output = base.InvokeMethod<evteto.content.LibraryModel>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), builder,
-                                    evteto.content.LocalLibraryDefinitions.get_Input.Value, evteto.content.LocalLibraryDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccade)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccadf))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.get_Input.Value, evteto.content.LocalLibraryDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(getNotFoundErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(getInvalidElementTypeErrorType))}, _invocationConfig, _progress);
     return output;
 }
 
@@ -193,7 +193,7 @@ public System.Threading.Tasks.Task<evteto.content.LibraryModel> GetAsync(string 
     evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.content.LocalLibraryDefinitions.get_Input.Value, this.converter);
     builder.AddStructField("library_id", libraryId);
     return base.InvokeMethodAsync<evteto.content.LibraryModel>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), builder,
-                                    evteto.content.LocalLibraryDefinitions.get_Input.Value, evteto.content.LocalLibraryDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae0)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae1))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.get_Input.Value, evteto.content.LocalLibraryDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(getAsyncNotFoundErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(getAsyncInvalidElementTypeErrorType))}, _invocationConfig, _progress);
 }
 
 
@@ -284,7 +284,7 @@ public void Update(string libraryId, evteto.content.LibraryModel updateSpec, Sys
 
     object output = default(object);
     output = base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update"), builder,
-                                    evteto.content.LocalLibraryDefinitions.updateInput.Value, evteto.content.LocalLibraryDefinitions.updateOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae2)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae3)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae4))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.updateInput.Value, evteto.content.LocalLibraryDefinitions.updateOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateNotFoundErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateInvalidElementTypeErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateInvalidArgumentErrorType))}, _invocationConfig, _progress);
 }
 
 public System.Threading.Tasks.Task UpdateAsync(string libraryId, evteto.content.LibraryModel updateSpec) {
@@ -296,7 +296,7 @@ public System.Threading.Tasks.Task UpdateAsync(string libraryId, evteto.content.
     builder.AddStructField("library_id", libraryId);
     builder.AddStructField("update_spec", updateSpec);
     return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update"), builder,
-                                    evteto.content.LocalLibraryDefinitions.updateInput.Value, evteto.content.LocalLibraryDefinitions.updateOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae5)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae6)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(_invokeoperation_9b1ccae7))}, _invocationConfig, _progress);
+                                    evteto.content.LocalLibraryDefinitions.updateInput.Value, evteto.content.LocalLibraryDefinitions.updateOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>{new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateAsyncNotFoundErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateAsyncInvalidElementTypeErrorType)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(updateAsyncInvalidArgumentErrorType))}, _invocationConfig, _progress);
 }
 
 }

@@ -37,10 +37,10 @@ namespace evteto.vapi.vcenter {
 		}
 
 		public void Cancel(string activationId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(ActivationDefinitions.cancelInput.Value, converter);
-			_ct.AddStructField("activation_id", activationId);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(ActivationDefinitions.cancelInput.Value, converter);
+			_argsBuilder.AddStructField("activation_id", activationId);
 
-			base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), _ct,
+			base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), _argsBuilder,
 				ActivationDefinitions.cancelInput.Value, ActivationDefinitions.cancelOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
@@ -57,10 +57,10 @@ namespace evteto.vapi.vcenter {
 		}
 
 		public Task CancelAsync(string activationId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-			evteto.vapi.bindings.StructValueBuilder _ct = new evteto.vapi.bindings.StructValueBuilder(ActivationDefinitions.cancelInput.Value, converter);
-			_ct.AddStructField("activation_id", activationId);
+			evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(ActivationDefinitions.cancelInput.Value, converter);
+			_argsBuilder.AddStructField("activation_id", activationId);
 
-			return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), _ct,
+			return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), _argsBuilder,
 				ActivationDefinitions.cancelInput.Value, ActivationDefinitions.cancelOutput.Value,
 				new List<evteto.vapi.bindings.type.IType> {
 					new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),

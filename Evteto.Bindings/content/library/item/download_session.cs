@@ -15,13 +15,13 @@ namespace evteto.content.library.item
 
         public string Create(string clientToken, DownloadSessionModel createSpec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.createInput.Value, this.converter);
-            @as.AddStructField("client_token", clientToken);
-            @as.AddStructField("create_spec", createSpec);
-            string by = default;
-            by = base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), @as, DownloadSessionDefinitions.createInput.Value, DownloadSessionDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.createInput.Value, this.converter);
+            builder.AddStructField("client_token", clientToken);
+            builder.AddStructField("create_spec", createSpec);
+            string result = default;
+            result = base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), builder, DownloadSessionDefinitions.createInput.Value, DownloadSessionDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
-            return by;
+            return result;
         }
 
         public Task<string> CreateAsync(string clientToken, DownloadSessionModel createSpec)
@@ -31,10 +31,10 @@ namespace evteto.content.library.item
 
         public Task<string> CreateAsync(string clientToken, DownloadSessionModel createSpec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.createInput.Value, this.converter);
-            @as.AddStructField("client_token", clientToken);
-            @as.AddStructField("create_spec", createSpec);
-            return base.InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), @as, DownloadSessionDefinitions.createInput.Value, DownloadSessionDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.createInput.Value, this.converter);
+            builder.AddStructField("client_token", clientToken);
+            builder.AddStructField("create_spec", createSpec);
+            return base.InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), builder, DownloadSessionDefinitions.createInput.Value, DownloadSessionDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
         }
 
@@ -45,11 +45,11 @@ namespace evteto.content.library.item
 
         public DownloadSessionModel Get(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.get_Input.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            DownloadSessionModel by = default;
-            by = base.InvokeMethod<DownloadSessionModel>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @as, DownloadSessionDefinitions.get_Input.Value, DownloadSessionDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
-            return by;
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.get_Input.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            DownloadSessionModel result = default;
+            result = base.InvokeMethod<DownloadSessionModel>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, DownloadSessionDefinitions.get_Input.Value, DownloadSessionDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            return result;
         }
 
         public Task<DownloadSessionModel> GetAsync(string downloadSessionId)
@@ -59,9 +59,9 @@ namespace evteto.content.library.item
 
         public Task<DownloadSessionModel> GetAsync(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.get_Input.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            return base.InvokeMethodAsync<DownloadSessionModel>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @as, DownloadSessionDefinitions.get_Input.Value, DownloadSessionDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.get_Input.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            return base.InvokeMethodAsync<DownloadSessionModel>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, DownloadSessionDefinitions.get_Input.Value, DownloadSessionDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
         }
 
         public List<string> List(string libraryItemId)
@@ -71,11 +71,11 @@ namespace evteto.content.library.item
 
         public List<string> List(string libraryItemId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.listInput.Value, this.converter);
-            @as.AddStructField("library_item_id", libraryItemId);
-            List<string> by = default;
-            by = base.InvokeMethod<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), @as, DownloadSessionDefinitions.listInput.Value, DownloadSessionDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
-            return by;
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.listInput.Value, this.converter);
+            builder.AddStructField("library_item_id", libraryItemId);
+            List<string> result = default;
+            result = base.InvokeMethod<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), builder, DownloadSessionDefinitions.listInput.Value, DownloadSessionDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            return result;
         }
 
         public Task<List<string>> ListAsync(string libraryItemId)
@@ -85,9 +85,9 @@ namespace evteto.content.library.item
 
         public Task<List<string>> ListAsync(string libraryItemId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.listInput.Value, this.converter);
-            @as.AddStructField("library_item_id", libraryItemId);
-            return base.InvokeMethodAsync<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), @as, DownloadSessionDefinitions.listInput.Value, DownloadSessionDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.listInput.Value, this.converter);
+            builder.AddStructField("library_item_id", libraryItemId);
+            return base.InvokeMethodAsync<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), builder, DownloadSessionDefinitions.listInput.Value, DownloadSessionDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
         }
 
         public void KeepAlive(string downloadSessionId, long? progress)
@@ -97,10 +97,10 @@ namespace evteto.content.library.item
 
         public void KeepAlive(string downloadSessionId, long? progress, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.keepAliveInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            @as.AddStructField("progress", progress);
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "keep_alive"), @as, DownloadSessionDefinitions.keepAliveInput.Value, DownloadSessionDefinitions.keepAliveOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.keepAliveInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            builder.AddStructField("progress", progress);
+            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "keep_alive"), builder, DownloadSessionDefinitions.keepAliveInput.Value, DownloadSessionDefinitions.keepAliveOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
 
@@ -111,10 +111,10 @@ namespace evteto.content.library.item
 
         public Task KeepAliveAsync(string downloadSessionId, long? progress, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.keepAliveInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            @as.AddStructField("progress", progress);
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "keep_alive"), @as, DownloadSessionDefinitions.keepAliveInput.Value, DownloadSessionDefinitions.keepAliveOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.keepAliveInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            builder.AddStructField("progress", progress);
+            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "keep_alive"), builder, DownloadSessionDefinitions.keepAliveInput.Value, DownloadSessionDefinitions.keepAliveOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
 
@@ -125,9 +125,9 @@ namespace evteto.content.library.item
 
         public void Cancel(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.cancelInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), @as, DownloadSessionDefinitions.cancelInput.Value, DownloadSessionDefinitions.cancelOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.cancelInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), builder, DownloadSessionDefinitions.cancelInput.Value, DownloadSessionDefinitions.cancelOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
 
@@ -138,9 +138,9 @@ namespace evteto.content.library.item
 
         public Task CancelAsync(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.cancelInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), @as, DownloadSessionDefinitions.cancelInput.Value, DownloadSessionDefinitions.cancelOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.cancelInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), builder, DownloadSessionDefinitions.cancelInput.Value, DownloadSessionDefinitions.cancelOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
 
@@ -151,9 +151,9 @@ namespace evteto.content.library.item
 
         public void Delete(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.deleteInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), @as, DownloadSessionDefinitions.deleteInput.Value, DownloadSessionDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.deleteInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), builder, DownloadSessionDefinitions.deleteInput.Value, DownloadSessionDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
         }
 
         public Task DeleteAsync(string downloadSessionId)
@@ -163,9 +163,9 @@ namespace evteto.content.library.item
 
         public Task DeleteAsync(string downloadSessionId, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.deleteInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), @as, DownloadSessionDefinitions.deleteInput.Value, DownloadSessionDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.deleteInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), builder, DownloadSessionDefinitions.deleteInput.Value, DownloadSessionDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
         }
 
         public void Fail(string downloadSessionId, string clientErrorMessage)
@@ -175,10 +175,10 @@ namespace evteto.content.library.item
 
         public void Fail(string downloadSessionId, string clientErrorMessage, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.failInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            @as.AddStructField("client_error_message", clientErrorMessage);
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "fail"), @as, DownloadSessionDefinitions.failInput.Value, DownloadSessionDefinitions.failOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.failInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            builder.AddStructField("client_error_message", clientErrorMessage);
+            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "fail"), builder, DownloadSessionDefinitions.failInput.Value, DownloadSessionDefinitions.failOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
 
@@ -189,10 +189,10 @@ namespace evteto.content.library.item
 
         public Task FailAsync(string downloadSessionId, string clientErrorMessage, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
-            evteto.vapi.bindings.StructValueBuilder @as = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.failInput.Value, this.converter);
-            @as.AddStructField("download_session_id", downloadSessionId);
-            @as.AddStructField("client_error_message", clientErrorMessage);
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "fail"), @as, DownloadSessionDefinitions.failInput.Value, DownloadSessionDefinitions.failOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(DownloadSessionDefinitions.failInput.Value, this.converter);
+            builder.AddStructField("download_session_id", downloadSessionId);
+            builder.AddStructField("client_error_message", clientErrorMessage);
+            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "fail"), builder, DownloadSessionDefinitions.failInput.Value, DownloadSessionDefinitions.failOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
             new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))}, _invocationConfig, _progress);
         }
     }

@@ -89,8 +89,8 @@ public class OperationStub : evteto.vapi.bindings.Stub, evteto.vapi.metadata.aut
         evteto.vapi.bindings.StructValueBuilder inputBuilder = new evteto.vapi.bindings.StructValueBuilder(OperationDefinitions.listInput.Value, converter);
         inputBuilder.AddStructField("service_id", serviceId);
         System.Collections.Generic.List<System.String> result = default(System.Collections.Generic.List<System.String>);
-        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> error1tp = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
-         result = InvokeMethod<System.Collections.Generic.List<System.String>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), inputBuilder, OperationDefinitions.listInput.Value, OperationDefinitions.listOutput.Value, error1tp, _invocationConfig, _progress);
+        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> errorTypes = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
+         result = InvokeMethod<System.Collections.Generic.List<System.String>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), inputBuilder, OperationDefinitions.listInput.Value, OperationDefinitions.listOutput.Value, errorTypes, _invocationConfig, _progress);
         return result;
     }
     
@@ -101,8 +101,8 @@ public class OperationStub : evteto.vapi.bindings.Stub, evteto.vapi.metadata.aut
     public System.Threading.Tasks.Task<System.Collections.Generic.List<System.String>> ListAsync(System.String serviceId, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
        evteto.vapi.bindings.StructValueBuilder inputBuilder = new evteto.vapi.bindings.StructValueBuilder(OperationDefinitions.listInput.Value, converter);
        inputBuilder.AddStructField("service_id", serviceId);
-        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> error1tp = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
-   	   return InvokeMethodAsync<System.Collections.Generic.List<System.String>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), inputBuilder, OperationDefinitions.listInput.Value, OperationDefinitions.listOutput.Value, error1tp, _invocationConfig, _progress);
+        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> errorTypes = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
+   	   return InvokeMethodAsync<System.Collections.Generic.List<System.String>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), inputBuilder, OperationDefinitions.listInput.Value, OperationDefinitions.listOutput.Value, errorTypes, _invocationConfig, _progress);
         
     }
 
@@ -142,8 +142,8 @@ public class OperationStub : evteto.vapi.bindings.Stub, evteto.vapi.metadata.aut
         inputBuilder.AddStructField("service_id", serviceId);
         inputBuilder.AddStructField("operation_id", operationId);
         OperationInfo result = default(OperationInfo);
-        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> error1tp = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
-         result = InvokeMethod<OperationInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputBuilder, OperationDefinitions.get_Input.Value, OperationDefinitions.get_Output.Value, error1tp, _invocationConfig, _progress);
+        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> errorTypes = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
+         result = InvokeMethod<OperationInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputBuilder, OperationDefinitions.get_Input.Value, OperationDefinitions.get_Output.Value, errorTypes, _invocationConfig, _progress);
         return result;
     }
     
@@ -155,8 +155,8 @@ public class OperationStub : evteto.vapi.bindings.Stub, evteto.vapi.metadata.aut
        evteto.vapi.bindings.StructValueBuilder inputBuilder = new evteto.vapi.bindings.StructValueBuilder(OperationDefinitions.get_Input.Value, converter);
        inputBuilder.AddStructField("service_id", serviceId);
        inputBuilder.AddStructField("operation_id", operationId);
-        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> error1tp = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
-   	   return InvokeMethodAsync<OperationInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputBuilder, OperationDefinitions.get_Input.Value, OperationDefinitions.get_Output.Value, error1tp, _invocationConfig, _progress);
+        System.Collections.Generic.List<evteto.vapi.bindings.type.IType> errorTypes = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))};
+   	   return InvokeMethodAsync<OperationInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputBuilder, OperationDefinitions.get_Input.Value, OperationDefinitions.get_Output.Value, errorTypes, _invocationConfig, _progress);
         
     }
 }
