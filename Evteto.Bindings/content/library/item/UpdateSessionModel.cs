@@ -65,12 +65,12 @@ public sealed class UpdateSessionModel : evteto.vapi.bindings.IStaticStructure {
         this.libraryItemContentVersion = libraryItemContentVersion;
     }
 
-    // Gets the {@link com.evteto.vapi.std_.LocalizableMessage} description of an error.
+    // Gets the {@link com.evteto.vapi.std.LocalizableMessage} description of an error.
     public evteto.vapi.std.LocalizableMessage GetErrorMessage() {
         return errorMessage;
     }
 
-    // Sets the {@link com.evteto.vapi.std_.LocalizableMessage} description of an error.
+    // Sets the {@link com.evteto.vapi.std.LocalizableMessage} description of an error.
     public void SetErrorMessage(evteto.vapi.std.LocalizableMessage errorMessage) {
         this.errorMessage = errorMessage;
     }
